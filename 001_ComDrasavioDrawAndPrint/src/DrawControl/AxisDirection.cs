@@ -1,0 +1,4 @@
+namespace Com.Drasavio.DrawAndPrint.DrawControl
+{
+    public enum AxisDirection{RightToLeft,BottomToTop};
+}

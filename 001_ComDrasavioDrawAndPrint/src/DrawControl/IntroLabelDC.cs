@@ -1,0 +1,9 @@
+using System;
+
+namespace Com.Drasavio.DrawAndPrint.DrawControl
+{
+    [Serializable]
+    public class IntroLabelDC
+    {
+    }
+}

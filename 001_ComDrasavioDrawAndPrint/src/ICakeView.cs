@@ -1,0 +1,7 @@
+namespace Com.Drasavio.DrawAndPrint
+{
+    public interface ICakeView : IView
+    {
+        float VThickness { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Com.Drasavio.DrawAndPrint
+{
+    public interface IFormView:IView
+    {
+        void ShowFormView();
+    }
+}

@@ -1,0 +1,14 @@
+namespace Com.Drasavio.DrawAndPrint.Interface
+{
+    public class IntChartMianData : AbsChartMainData
+    {
+        public override object ItemValue
+        {
+            get { return itemValue; }
+            // Unboxing cast: only a boxed int works, and null or any other type throws.
+            set { itemValue = (int)value; }
+        }
+
+        private int itemValue;
+    }
+}
