@@ -1,5 +1,4 @@
 using Com.Drasavio.DrawAndPrint.Chart;
-using Com.Drasavio.DrawAndPrint.View;
 using Com.Drasavio.DrawAndPrint.ViewImp;
 using System;
 using System.ComponentModel;
@@ -38,7 +37,7 @@ namespace Com.Drasavio.DrawAndPrint
             // Resize, so HrChart_Resize never runs while iv is still null. The initial view is a
             // curve chart sized 600x474.
             InitializeComponent();
-            this.iv = new ViewImp.BarChartViewAdapter(this.Size, BarChartType.CurveChart);
+            this.iv = new BarChartViewAdapter(this.Size, BarChartType.CurveChart);
 
         }
         #region IView接口实现
@@ -285,9 +284,10 @@ namespace Com.Drasavio.DrawAndPrint
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.CakeViewCt_Paint);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.HrChart_MouseMove);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.HrChart_KeyUp);
-            this.Resize += new System.EventHandler(this.HrChart_Resize);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HrChart_KeyDown);
             this.ResumeLayout(false);
+            // Hooked after ResumeLayout, whose auto-scaling resizes the control before iv exists.
+            this.Resize += new System.EventHandler(this.HrChart_Resize);
 
         }
 
@@ -308,7 +308,7 @@ namespace Com.Drasavio.DrawAndPrint
                        // A cake follows the mouse pixel for pixel. Any other view is cast to
                        // BarChartViewAdapter, and scrolls one item only when a single move jumps
                        // more than 10 px.
-                       if (this.ViewType == ViewType.CakeView)
+                       if (this.ViewType == ViewType.Cake)
                         {
                             this.VTempStartPos = new PointF(this.VTempStartPos.X + (e.Location.X - prePos.X), this.VTempStartPos.Y + (e.Location.Y - prePos.Y));
                         }

@@ -1064,6 +1064,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
             this.startPosFPositionName = startPosFPositionName;
         }
 
+        public PointF GetDCPosFByName(string posFName)
+        {
+            return referPosF;
+        }
+
         #region IDrawControl 成员
 
 

@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using System.Drawing;
+using Com.Drasavio.DrawAndPrint;
+using Com.Drasavio.DrawAndPrint.Chart;
+using Com.Drasavio.DrawAndPrint.ViewImp;
+using Xunit;
+
+namespace ComDrasavio.Tests
+{
+    public class ChartTests
+    {
+        static List<Student> Students(params int[] counts)
+        {
+            List<Student> list = new List<Student>();
+            for (int i = 0; i < counts.Length; i++)
+            {
+                list.Add(new Student { Name = "S" + i, TestCount = counts[i] });
+            }
+            return list;
+        }
+
+        static Bitmap Draw(IView view, object source)
+        {
+            view.DataSoure = source;
+            view.DisplayMember = "Name";
+            view.ValueMember = "TestCount";
+            Bitmap bmp = new Bitmap(600, 474);
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                view.ViewGraphics = g;
+                view.ShowView();
+            }
+            return bmp;
+        }
+
+        static int CountColor(Bitmap bmp, Color c)
+        {
+            int n = 0;
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                    if (bmp.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
+            return n;
+        }
+
+        [Fact]
+        public void BarCurveAndPieDrawTheBoundData()
+        {
+            // The first entry is drawn red in every view: a bar face, a curve segment, a slice.
+            Bitmap bar = Draw(new BarChartViewAdapter(new Size(600, 474), BarChartType.BarChart), Students(80, 40, 60));
+            Bitmap curve = Draw(new BarChartViewAdapter(new Size(600, 474), BarChartType.CurveChart), Students(80, 40, 60));
+            Bitmap pie = Draw(new CakeView(), Students(80, 40, 60));
+            int barRed = CountColor(bar, Color.Red), curveRed = CountColor(curve, Color.Red), pieRed = CountColor(pie, Color.Red);
+            Assert.True(barRed > 200, "bar " + barRed);
+            Assert.True(curveRed > 0 && curveRed < barRed, "curve " + curveRed);
+            Assert.True(pieRed > barRed, "pie " + pieRed);
+        }
+
+        [Fact]
+        public void ScaleFollowsMinAndMaxIncludingNegatives()
+        {
+            BarChartViewAdapter view = new BarChartViewAdapter(new Size(600, 474), BarChartType.BarChart);
+            Draw(view, Students(30, -120, 830, 5));
+            BarChart chart = (BarChart)typeof(BarChartViewAdapter).GetField("bChart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+            Assert.Equal(830m, chart.MaxValue);
+            Assert.Equal(-120m, chart.MinValue);
+            // Negative and positive bars both get a length in proportion to their size.
+            Assert.True(chart.ChartDatas[1].ItemLength > 0);
+            Assert.Equal(chart.ChartDatas[2].ItemLength / 830f * 120f, chart.ChartDatas[1].ItemLength, 3);
+        }
+
+        [Fact]
+        public void PagingMovesTheFirstShownEntry()
+        {
+            BarChartViewAdapter view = new BarChartViewAdapter(new Size(600, 474), BarChartType.BarChart);
+            Draw(view, Students(1, 2, 3));
+            BarChart chart = (BarChart)typeof(BarChartViewAdapter).GetField("bChart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+            view.DataMoveRight(1);
+            Assert.Equal(0, chart.CurDataIndex);
+            view.DataMoveLeft(1);
+            view.DataMoveLeft(1);
+            Assert.Equal(2, chart.CurDataIndex);
+            view.DataMoveRight(1);
+            Assert.Equal(1, chart.CurDataIndex);
+        }
+    }
+}
