@@ -4,7 +4,6 @@ using Com.Drasavio.Service;
 using Com.Drasavio.Tools;
 using Com.Drasavio.Face.Main.Control;
 using Com.Drasavio.SubForm.SystemManage;
-using Com.Drasavio.SubForm.Badge;
 using Com.Drasavio.Entity;
 using Com.Drasavio.SubForm.Users;
 using Com.Drasavio.SubForm.Department;

@@ -33,11 +33,11 @@ namespace Com.Drasavio.Face.Main.Control
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZjlcxControl));
-            this.hrLinkLabel3 = new Com.Drasavio.SubForm.Control.HrLinkLabel();
-            this.hrLinkLabel4 = new Com.Drasavio.SubForm.Control.HrLinkLabel();
-            this.hrLinkLabel2 = new Com.Drasavio.SubForm.Control.HrLinkLabel();
-            this.hrLinkLabel1 = new Com.Drasavio.SubForm.Control.HrLinkLabel();
-            this.hrLinkLabel5 = new Com.Drasavio.SubForm.Control.HrLinkLabel();
+            this.hrLinkLabel3 = new HrLinkLabel();
+            this.hrLinkLabel4 = new HrLinkLabel();
+            this.hrLinkLabel2 = new HrLinkLabel();
+            this.hrLinkLabel1 = new HrLinkLabel();
+            this.hrLinkLabel5 = new HrLinkLabel();
             this.SuspendLayout();
             // 
             // topTitlePic
@@ -156,11 +156,11 @@ namespace Com.Drasavio.Face.Main.Control
 
         #endregion
 
-        private Com.Drasavio.SubForm.Control.HrLinkLabel hrLinkLabel3;
-        private Com.Drasavio.SubForm.Control.HrLinkLabel hrLinkLabel4;
-        private Com.Drasavio.SubForm.Control.HrLinkLabel hrLinkLabel2;
-        private Com.Drasavio.SubForm.Control.HrLinkLabel hrLinkLabel1;
-        private Com.Drasavio.SubForm.Control.HrLinkLabel hrLinkLabel5;
+        private HrLinkLabel hrLinkLabel3;
+        private HrLinkLabel hrLinkLabel4;
+        private HrLinkLabel hrLinkLabel2;
+        private HrLinkLabel hrLinkLabel1;
+        private HrLinkLabel hrLinkLabel5;
            
     }
 }

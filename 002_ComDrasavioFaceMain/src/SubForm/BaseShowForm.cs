@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Com.Drasavio.Service;
+using Com.Drasavio.Tools;
+
+namespace Com.Drasavio.SubForm
+{
+    /// <summary>
+    /// 维护界面上的一列：字段名、标题、取值的表(“表”取其 Name 列，“表.列”取该列)、是否只读
+    /// </summary>
+    public class ShowColumn
+    {
+        public string Name;
+        public string Header;
+        public string Lookup;
+        public bool ReadOnly;
+
+        public ShowColumn(string name, string header, string lookup = null, bool readOnly = false)
+        {
+            Name = name;
+            Header = header;
+            Lookup = lookup;
+            ReadOnly = readOnly;
+        }
+    }
+
+    /// <summary>
+    /// 单表维护界面：可编辑的表格，保存、删除、关闭
+    /// </summary>
+    public class BaseShowForm : Form
+    {
+        protected DatabaseService ds = new DatabaseService();
+        protected string tableName;
+        protected ShowColumn[] columns;
+        protected DataTable table;
+        protected DataGridView dgv = new DataGridView();
+        protected FlowLayoutPanel buttonPanel = new FlowLayoutPanel();
+        protected Button btnSave = new Button();
+        protected Button btnDelete = new Button();
+        protected Button btnClose = new Button();
+        /// <summary>
+        /// 附加的查询条件，如 " where ItemKind = @p0"，参数取 whereArgs
+        /// </summary>
+        protected string whereSql = "";
+        protected object[] whereArgs = new object[0];
+        /// <summary>
+        /// 是否可以新增行
+        /// </summary>
+        protected bool allowNew = true;
+
+        public BaseShowForm(string caption, string tableName, params ShowColumn[] columns)
+        {
+            this.tableName = tableName;
+            this.columns = columns;
+            Text = caption;
+            ClientSize = new Size(760, 460);
+            StartPosition = FormStartPosition.CenterParent;
+            ShowInTaskbar = false;
+
+            dgv.Dock = DockStyle.Fill;
+            dgv.AutoGenerateColumns = false;
+            dgv.DataError += new DataGridViewDataErrorEventHandler(dgv_DataError);
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Id", DataPropertyName = "Id", Visible = false });
+            foreach (ShowColumn c in columns)
+            {
+                DataGridViewColumn column;
+                if (c.Lookup != null && !c.ReadOnly)
+                {
+                    column = new DataGridViewComboBoxColumn { DataSource = LookupValues(c.Lookup) };
+                }
+                else
+                {
+                    column = new DataGridViewTextBoxColumn();
+                }
+                column.Name = c.Name;
+                column.DataPropertyName = c.Name;
+                column.HeaderText = c.Header;
+                column.ReadOnly = c.ReadOnly;
+                column.Width = 130;
+                dgv.Columns.Add(column);
+            }
+
+            buttonPanel.Dock = DockStyle.Bottom;
+            buttonPanel.Height = 40;
+            buttonPanel.FlowDirection = FlowDirection.RightToLeft;
+            btnClose.Text = "关闭";
+            btnClose.Click += delegate { Close(); };
+            btnDelete.Text = "删除";
+            btnDelete.Click += delegate { DeleteCurrentRow(); };
+            btnSave.Text = "保存";
+            btnSave.Click += delegate { Save(); };
+            buttonPanel.Controls.AddRange(new System.Windows.Forms.Control[] { btnClose, btnDelete, btnSave });
+            Controls.Add(dgv);
+            Controls.Add(buttonPanel);
+            Load += delegate { LoadData(); };
+        }
+
+        private List<string> LookupValues(string lookup)
+        {
+            string[] parts = lookup.Split('.');
+            List<string> values = new List<string>();
+            values.Add("");
+            foreach (DataRow row in ds.GetDataTable("select " + (parts.Length > 1 ? parts[1] : "Name") + " from " + parts[0] + " order by Id").Rows)
+            {
+                values.Add(row[0].ToString());
+            }
+            return values;
+        }
+
+        protected string SelectSql
+        {
+            get
+            {
+                List<string> names = new List<string>();
+                foreach (ShowColumn c in columns)
+                {
+                    names.Add(c.Name);
+                }
+                return "select Id, " + string.Join(", ", names.ToArray()) + " from " + tableName;
+            }
+        }
+
+        protected void LoadData()
+        {
+            table = ds.GetDataTable(SelectSql + whereSql, whereArgs);
+            dgv.AllowUserToAddRows = allowNew;
+            dgv.DataSource = table;
+        }
+
+        private void DeleteCurrentRow()
+        {
+            if (dgv.CurrentRow != null && dgv.CurrentRow.DataBoundItem is DataRowView)
+            {
+                ((DataRowView)dgv.CurrentRow.DataBoundItem).Delete();
+            }
+        }
+
+        /// <summary>
+        /// 保存前调用，可在此补充行中的值
+        /// </summary>
+        protected virtual void BeforeSave(DataRow row)
+        {
+        }
+
+        /// <summary>
+        /// 保存成功后调用
+        /// </summary>
+        protected virtual void AfterSave()
+        {
+        }
+
+        /// <summary>
+        /// 保存全部修改；有必填列为空时提示并全部不保存
+        /// </summary>
+        public bool Save()
+        {
+            dgv.EndEdit();
+            BindingContext[table].EndCurrentEdit();
+            List<string> notNull = new List<string>();
+            foreach (DataRow info in ds.GetDataTable("pragma table_info(" + tableName + ")").Rows)
+            {
+                if (Convert.ToInt32(info["notnull"]) == 1)
+                {
+                    notNull.Add(info["name"].ToString());
+                }
+            }
+            foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
+            {
+                // 表格在新行上停留时会加入一行；全部为空的新行不算数
+                if (Array.TrueForAll(columns, c => row[c.Name].ToString().Trim().Length == 0))
+                {
+                    table.Rows.Remove(row);
+                }
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified)
+                {
+                    continue;
+                }
+                foreach (ShowColumn c in columns)
+                {
+                    if (notNull.Contains(c.Name) && row[c.Name].ToString().Trim().Length == 0)
+                    {
+                        SubFaceTools.DispWarnInfo("“" + c.Header + "”不能为空！");
+                        return false;
+                    }
+                }
+                BeforeSave(row);
+            }
+            ds.SaveDataTable(table, SelectSql);
+            AfterSave();
+            LoadData();
+            return true;
+        }
+
+        private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0)
+            {
+                SubFaceTools.DispWarnInfo("“" + dgv.Columns[e.ColumnIndex].HeaderText + "”的数据格式不正确！");
+            }
+        }
+    }
+}
