@@ -4,7 +4,7 @@
 # Safe to run more than once.
 set -e
 export DEBIAN_FRONTEND=noninteractive
-pkgs="mono-devel libgdiplus xvfb xauth fonts-wqy-zenhei cups printer-driver-cups-pdf"
+pkgs="mono-devel libgdiplus libsqlite3-0 xvfb xauth fonts-wqy-zenhei cups printer-driver-cups-pdf"
 if ! dpkg -s $pkgs >/dev/null 2>&1; then
   apt-get update
   apt-get install -y --no-install-recommends $pkgs

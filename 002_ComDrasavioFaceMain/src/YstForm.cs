@@ -27,13 +27,7 @@ namespace Com.Drasavio.Face.Main
             Controls.Add(hostPanel);
             AddModule("系统信息设置", () => new XtxxGlControl());
             AddModule("总经理查询", () => new ZjlcxControl());
-            FormClosed += delegate
-            {
-                if (Loginer.fmSplash != null)
-                {
-                    Loginer.fmSplash.Close();
-                }
-            };
+            FormClosed += delegate { Loginer.CloseSplash(); };
         }
 
         private void AddModule(string caption, Func<BasePanel> createPanel)

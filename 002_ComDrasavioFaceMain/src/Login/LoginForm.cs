@@ -43,13 +43,7 @@ namespace Com.Drasavio.Face.Main.Login
             AcceptButton = btnLogin;
             CancelButton = btnCancel;
             // 取消或关闭登录窗体即结束程序；登录成功时主窗体关闭后也到这里
-            FormClosed += delegate
-            {
-                if (Loginer.fmSplash != null)
-                {
-                    Loginer.fmSplash.Close();
-                }
-            };
+            FormClosed += delegate { Loginer.CloseSplash(); };
         }
 
         private void btnLogin_Click(object sender, EventArgs e)

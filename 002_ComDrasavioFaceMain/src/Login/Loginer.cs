@@ -75,6 +75,17 @@ namespace Com.Drasavio.Face.Main.Login
         }
 
         /// <summary>
+        /// 关闭启动窗体，结束程序；关闭在当前的模态窗体退出后进行
+        /// </summary>
+        public static void CloseSplash()
+        {
+            if (fmSplash != null)
+            {
+                fmSplash.BeginInvoke(fmSplash.Cform);
+            }
+        }
+
+        /// <summary>
         /// 设置当前操作员和打印用的操作员、公司信息
         /// </summary>
         public static void SetOperator(Users user)

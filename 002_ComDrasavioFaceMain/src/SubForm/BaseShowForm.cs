@@ -125,9 +125,18 @@ namespace Com.Drasavio.SubForm
 
         protected void LoadData()
         {
-            table = ds.GetDataTable(SelectSql + whereSql, whereArgs);
+            DataTable fresh = ds.GetDataTable(SelectSql + whereSql, whereArgs);
             dgv.AllowUserToAddRows = allowNew;
-            dgv.DataSource = table;
+            if (table == null)
+            {
+                table = fresh;
+                dgv.DataSource = table;
+                return;
+            }
+            // 重新读取到原来的表中，表格保持绑定
+            table.Clear();
+            table.Merge(fresh);
+            table.AcceptChanges();
         }
 
         private void DeleteCurrentRow()
