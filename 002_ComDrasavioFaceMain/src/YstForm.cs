@@ -25,6 +25,7 @@ namespace Com.Drasavio.Face.Main
             ClientSize = new Size(1038, 620);
             Controls.Add(modulePanel);
             Controls.Add(hostPanel);
+            AddModule("基本信息设置", () => new CpxxGlControl());
             AddModule("系统信息设置", () => new XtxxGlControl());
             AddModule("总经理查询", () => new ZjlcxControl());
             FormClosed += delegate { Loginer.CloseSplash(); };

@@ -31,17 +31,17 @@ namespace Com.Drasavio.Face.Main.Control
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CpxxGlControl));
-            this.functionButtonControl11 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl17 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl16 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl2 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.moduleButtonControl4 = new Com.Drasavio.Face.Main.ModuleButtonControl();
-            this.functionButtonControl1 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl3 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl4 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl5 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl7 = new Com.Drasavio.Face.Main.FunctionButtonControl();
-            this.functionButtonControl8 = new Com.Drasavio.Face.Main.FunctionButtonControl();
+            this.functionButtonControl11 = new FunctionButtonControl();
+            this.functionButtonControl17 = new FunctionButtonControl();
+            this.functionButtonControl16 = new FunctionButtonControl();
+            this.functionButtonControl2 = new FunctionButtonControl();
+            this.moduleButtonControl4 = new ModuleButtonControl();
+            this.functionButtonControl1 = new FunctionButtonControl();
+            this.functionButtonControl3 = new FunctionButtonControl();
+            this.functionButtonControl4 = new FunctionButtonControl();
+            this.functionButtonControl5 = new FunctionButtonControl();
+            this.functionButtonControl7 = new FunctionButtonControl();
+            this.functionButtonControl8 = new FunctionButtonControl();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();

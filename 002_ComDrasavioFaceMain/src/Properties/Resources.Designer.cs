@@ -480,9 +480,9 @@ namespace Com.Drasavio.Face.Main.Properties {
         /// <summary>
         ///   查找 System.Drawing.Bitmap 类型的本地化资源。
         /// </summary>
-        internal static System.Drawing.Bitmap vista {
+        internal static System.Drawing.Bitmap vista桌面图标下载dd17 {
             get {
-                object obj = ResourceManager.GetObject("vista", resourceCulture);
+                object obj = ResourceManager.GetObject("vista桌面图标下载dd17", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -493,6 +493,16 @@ namespace Com.Drasavio.Face.Main.Properties {
         internal static System.Drawing.Bitmap zongjinglichaxun {
             get {
                 object obj = ResourceManager.GetObject("zongjinglichaxun", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找 System.Drawing.Bitmap 类型的本地化资源。
+        /// </summary>
+        internal static System.Drawing.Bitmap 称重 {
+            get {
+                object obj = ResourceManager.GetObject("称重", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

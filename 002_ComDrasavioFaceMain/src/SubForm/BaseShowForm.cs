@@ -47,14 +47,16 @@ namespace Com.Drasavio.SubForm
         protected string whereSql = "";
         protected object[] whereArgs = new object[0];
         /// <summary>
-        /// 是否可以新增行
+        /// 是否可以新增和删除行
         /// </summary>
-        protected bool allowNew = true;
+        protected bool allowNew;
 
         public BaseShowForm(string caption, string tableName, params ShowColumn[] columns)
         {
             this.tableName = tableName;
             this.columns = columns;
+            // 名称只读的界面只修改已有的行
+            allowNew = !Array.Exists(columns, c => c.Name == "Name" && c.ReadOnly);
             Text = caption;
             ClientSize = new Size(760, 460);
             StartPosition = FormStartPosition.CenterParent;
@@ -127,6 +129,7 @@ namespace Com.Drasavio.SubForm
         {
             DataTable fresh = ds.GetDataTable(SelectSql + whereSql, whereArgs);
             dgv.AllowUserToAddRows = allowNew;
+            btnDelete.Visible = allowNew;
             if (table == null)
             {
                 table = fresh;
