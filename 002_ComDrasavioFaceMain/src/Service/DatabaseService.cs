@@ -7,7 +7,7 @@ using Mono.Data.Sqlite;
 namespace Com.Drasavio.Service
 {
     /// <summary>
-    /// 数据访问类。SQL 中的参数写作 @p0、@p1 …，依次取 args 的值。
+    /// 数据访问类。SQL 中的参数写作 @p0、@p1 …，依次取 args 的值；args 中的 SqliteParameter 按其名称传入。
     /// </summary>
     public class DatabaseService
     {
@@ -34,7 +34,7 @@ namespace Com.Drasavio.Service
             cmd.CommandText = sql;
             for (int i = 0; i < args.Length; i++)
             {
-                cmd.Parameters.Add(new SqliteParameter("@p" + i, args[i] ?? DBNull.Value));
+                cmd.Parameters.Add(args[i] as SqliteParameter ?? new SqliteParameter("@p" + i, args[i] ?? DBNull.Value));
             }
             return cmd;
         }
