@@ -49,7 +49,10 @@ namespace Com.Drasavio.Face.Main
             {
                 hostPanel.Controls[0].Dispose();
             }
-            hostPanel.Controls.Add(createPanel());
+            BasePanel panel = createPanel();
+            // Mono 按其默认字体放大面板上的控件，超出 908×620 的部分靠滚动条显示
+            panel.AutoScroll = true;
+            hostPanel.Controls.Add(panel);
         }
     }
 }

@@ -86,15 +86,19 @@ namespace ComDrasavio.Tests
             StockInAddForm form = new StockInAddForm();
             DataTable lines = Dialogs.Field<DataTable>(form, "lines");
             Assert.Equal(new[] { "警告提示:请输入单据明细！" }, Dialogs.Run(() => form.Save()));
-            lines.Rows.Add("", "斤", 1.0, 2.0);
+            // Typing into the blank last row leaves a new blank row below it.
+            DataRow line = lines.Rows[lines.Rows.Count - 1];
+            line["Unit"] = "斤";
+            line["Qty"] = 1.0;
+            Assert.Equal(2, lines.Rows.Count);
             Assert.Equal(new[] { "警告提示:“品名”不能为空！" }, Dialogs.Run(() => form.Save()));
-            lines.Rows[0]["ItemName"] = "猪肉";
-            lines.Rows[0]["Qty"] = 0.0;
+            line["ItemName"] = "猪肉";
+            line["Qty"] = 0.0;
             Assert.Equal(new[] { "警告提示:“猪肉”的数量必须大于0！" }, Dialogs.Run(() => form.Save()));
             Assert.Equal(0L, Scalar("select count(*) from StockNote"));
-            lines.Rows[0]["Qty"] = 3.0;
+            line["Qty"] = 3.0;
             Assert.True(form.Save());
-            Assert.Empty(lines.Rows);
+            Assert.Single(lines.Rows);
             Assert.Equal(3.0, Stock("原料", "猪肉"));
             form.Dispose();
         }

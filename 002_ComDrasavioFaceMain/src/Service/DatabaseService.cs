@@ -88,6 +88,8 @@ namespace Com.Drasavio.Service
             using (SqliteDataAdapter da = new SqliteDataAdapter(selectSql, con))
             using (SqliteCommandBuilder cb = new SqliteCommandBuilder(da))
             {
+                // 按 Id 修改和删除行，后保存的覆盖先保存的
+                cb.ConflictOption = ConflictOption.OverwriteChanges;
                 da.Update(table);
             }
         }

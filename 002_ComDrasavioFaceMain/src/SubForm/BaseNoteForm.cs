@@ -34,6 +34,7 @@ namespace Com.Drasavio.SubForm
 
             Panel top = new Panel { Dock = DockStyle.Top, Height = 40 };
             top.Controls.Add(new Label { Text = "日期", Location = new Point(10, 12), AutoSize = true });
+            dtpDate.Format = DateTimePickerFormat.Short;
             dtpDate.SetBounds(45, 8, 120, 21);
             top.Controls.Add(dtpDate);
             if (counterpartTable != null)
@@ -56,6 +57,8 @@ namespace Com.Drasavio.SubForm
             lines.Columns.Add("Price", typeof(double));
             dgv.Dock = DockStyle.Fill;
             dgv.AutoGenerateColumns = false;
+            dgv.AllowUserToAddRows = false;
+            BaseShowForm.KeepBlankRow(lines);
             string[] headers = { "品名", "单位", "数量", "单价" };
             for (int i = 0; i < headers.Length; i++)
             {
@@ -88,33 +91,35 @@ namespace Com.Drasavio.SubForm
             BindingContext[lines].EndCurrentEdit();
             foreach (DataRow row in lines.Select())
             {
-                // 表格在新行上停留时会加入一行；全部为空的行不算数
+                // 末尾的空行和其他全部为空的行不算数
                 if (row["ItemName"].ToString().Trim().Length == 0 && row["Unit"].ToString().Trim().Length == 0 && row["Qty"] == DBNull.Value && row["Price"] == DBNull.Value)
                 {
                     lines.Rows.Remove(row);
                 }
             }
-            if (lines.Rows.Count == 0)
-            {
-                SubFaceTools.DispWarnInfo("请输入单据明细！");
-                return false;
-            }
+            string warning = lines.Rows.Count == 0 ? "请输入单据明细！" : null;
             foreach (DataRow row in lines.Rows)
             {
-                if (row["ItemName"].ToString().Trim().Length == 0)
+                if (warning == null && row["ItemName"].ToString().Trim().Length == 0)
                 {
-                    SubFaceTools.DispWarnInfo("“品名”不能为空！");
-                    return false;
+                    warning = "“品名”不能为空！";
                 }
-                if (row["Qty"] == DBNull.Value || (double)row["Qty"] <= 0)
+                if (warning == null && (row["Qty"] == DBNull.Value || (double)row["Qty"] <= 0))
                 {
-                    SubFaceTools.DispWarnInfo("“" + row["ItemName"] + "”的数量必须大于0！");
-                    return false;
+                    warning = "“" + row["ItemName"] + "”的数量必须大于0！";
                 }
             }
-            new StockpileService().SaveNote(noteType, itemKind, dtpDate.Value, cboCounterpart.Text, txtRemark.Text, lines);
-            lines.Clear();
-            return true;
+            if (warning != null)
+            {
+                SubFaceTools.DispWarnInfo(warning);
+            }
+            else
+            {
+                new StockpileService().SaveNote(noteType, itemKind, dtpDate.Value, cboCounterpart.Text, txtRemark.Text, lines);
+                lines.Clear();
+            }
+            lines.Rows.Add(lines.NewRow());
+            return warning == null;
         }
     }
 }

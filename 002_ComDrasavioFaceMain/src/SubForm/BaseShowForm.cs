@@ -64,6 +64,7 @@ namespace Com.Drasavio.SubForm
 
             dgv.Dock = DockStyle.Fill;
             dgv.AutoGenerateColumns = false;
+            dgv.AllowUserToAddRows = false;
             dgv.DataError += new DataGridViewDataErrorEventHandler(dgv_DataError);
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Id", DataPropertyName = "Id", Visible = false });
             foreach (ShowColumn c in columns)
@@ -93,7 +94,19 @@ namespace Com.Drasavio.SubForm
             btnDelete.Text = "删除";
             btnDelete.Click += delegate { DeleteCurrentRow(); };
             btnSave.Text = "保存";
-            btnSave.Click += delegate { Save(); };
+            btnSave.Click += delegate
+            {
+                try
+                {
+                    Save();
+                }
+                catch (Exception ex)
+                {
+                    // 如用户名重复等数据库拒绝的修改
+                    BugLogOperator.AddLog(ex, DateTime.Now);
+                    SubFaceTools.DispErrorInfo("保存失败！" + ex.Message);
+                }
+            };
             buttonPanel.Controls.AddRange(new System.Windows.Forms.Control[] { btnClose, btnDelete, btnSave });
             Controls.Add(dgv);
             Controls.Add(buttonPanel);
@@ -127,19 +140,28 @@ namespace Com.Drasavio.SubForm
 
         protected void LoadData()
         {
-            DataTable fresh = ds.GetDataTable(SelectSql + whereSql, whereArgs);
-            dgv.AllowUserToAddRows = allowNew;
+            table = ds.GetDataTable(SelectSql + whereSql, whereArgs);
             btnDelete.Visible = allowNew;
-            if (table == null)
+            if (allowNew)
             {
-                table = fresh;
-                dgv.DataSource = table;
-                return;
+                KeepBlankRow(table);
             }
-            // 重新读取到原来的表中，表格保持绑定
-            table.Clear();
-            table.Merge(fresh);
-            table.AcceptChanges();
+            dgv.DataSource = table;
+        }
+
+        /// <summary>
+        /// 表格末尾总留一个空行供录入新行；代替表格自带的新行，Mono 的表格在自带的新行上录入时会出错
+        /// </summary>
+        public static void KeepBlankRow(DataTable table)
+        {
+            table.Rows.Add(table.NewRow());
+            table.ColumnChanged += delegate (object sender, DataColumnChangeEventArgs e)
+            {
+                if (table.Rows.IndexOf(e.Row) == table.Rows.Count - 1)
+                {
+                    table.Rows.Add(table.NewRow());
+                }
+            };
         }
 
         private void DeleteCurrentRow()
@@ -181,7 +203,7 @@ namespace Com.Drasavio.SubForm
             }
             foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
             {
-                // 表格在新行上停留时会加入一行；全部为空的新行不算数
+                // 末尾的空行和其他全部为空的新行不算数
                 if (Array.TrueForAll(columns, c => row[c.Name].ToString().Trim().Length == 0))
                 {
                     table.Rows.Remove(row);
@@ -198,6 +220,7 @@ namespace Com.Drasavio.SubForm
                     if (notNull.Contains(c.Name) && row[c.Name].ToString().Trim().Length == 0)
                     {
                         SubFaceTools.DispWarnInfo("“" + c.Header + "”不能为空！");
+                        table.Rows.Add(table.NewRow());
                         return false;
                     }
                 }
