@@ -58,11 +58,11 @@ namespace Com.Drasavio.SubForm
             dgv.Dock = DockStyle.Fill;
             dgv.AutoGenerateColumns = false;
             dgv.AllowUserToAddRows = false;
-            BaseShowForm.KeepBlankRow(lines);
+            BaseShowForm.KeepBlankRow(dgv, lines);
             string[] headers = { "品名", "单位", "数量", "单价" };
             for (int i = 0; i < headers.Length; i++)
             {
-                dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = lines.Columns[i].ColumnName, HeaderText = headers[i], Width = 140 });
+                dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = lines.Columns[i].ColumnName, HeaderText = headers[i], Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable });
             }
             dgv.DataSource = lines;
             dgv.DataError += delegate (object sender, DataGridViewDataErrorEventArgs e)

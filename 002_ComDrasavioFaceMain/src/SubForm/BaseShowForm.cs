@@ -83,6 +83,7 @@ namespace Com.Drasavio.SubForm
                 column.HeaderText = c.Header;
                 column.ReadOnly = c.ReadOnly;
                 column.Width = 130;
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
                 dgv.Columns.Add(column);
             }
 
@@ -144,22 +145,30 @@ namespace Com.Drasavio.SubForm
             btnDelete.Visible = allowNew;
             if (allowNew)
             {
-                KeepBlankRow(table);
+                KeepBlankRow(dgv, table);
             }
             dgv.DataSource = table;
         }
 
         /// <summary>
-        /// 表格末尾总留一个空行供录入新行；代替表格自带的新行，Mono 的表格在自带的新行上录入时会出错
+        /// 表格末尾总留一个空行供录入新行；代替表格自带的新行，Mono 的表格在自带的新行上录入时会出错。
+        /// 在最后一行录入后再加空行，等表格处理完当前的按键
         /// </summary>
-        public static void KeepBlankRow(DataTable table)
+        public static void KeepBlankRow(DataGridView dgv, DataTable table)
         {
             table.Rows.Add(table.NewRow());
             table.ColumnChanged += delegate (object sender, DataColumnChangeEventArgs e)
             {
                 if (table.Rows.IndexOf(e.Row) == table.Rows.Count - 1)
                 {
-                    table.Rows.Add(table.NewRow());
+                    if (dgv.IsHandleCreated)
+                    {
+                        dgv.BeginInvoke(new MethodInvoker(delegate { table.Rows.Add(table.NewRow()); }));
+                    }
+                    else
+                    {
+                        table.Rows.Add(table.NewRow());
+                    }
                 }
             };
         }
