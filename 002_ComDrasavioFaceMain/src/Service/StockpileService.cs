@@ -57,6 +57,46 @@ namespace Com.Drasavio.Service
         }
 
         /// <summary>
+        /// 是否有未处理的盘点(State 0)
+        /// </summary>
+        public bool HasOpenCheck(string itemKind)
+        {
+            return (long)ds.ExecuteScalar("select count(*) from StockCheck where ItemKind = @p0 and State = 0", itemKind) > 0;
+        }
+
+        /// <summary>
+        /// 盘点初始化：把该类的库存复制为一次未处理的盘点；已有未处理的盘点时不做并返回 false
+        /// </summary>
+        public bool InitializeCheck(string itemKind)
+        {
+            if (HasOpenCheck(itemKind))
+            {
+                return false;
+            }
+            ds.ExecuteNonQuery("insert into StockCheck(ItemKind, ItemName, Unit, BookQty, CheckQty, State) select ItemKind, ItemName, Unit, Qty, Qty, 0 from Stockpile where ItemKind = @p0", itemKind);
+            return true;
+        }
+
+        /// <summary>
+        /// 盘点盈亏处理：库存加上实盘与账面之差，盘点记下日期并结束
+        /// </summary>
+        public void ProcessCheck(string itemKind)
+        {
+            ds.ExecuteTransaction(con =>
+            {
+                SqliteCommand select = DatabaseService.CreateCommand(con, "select ItemName, Unit, ifnull(CheckQty, 0) - ifnull(BookQty, 0) from StockCheck where ItemKind = @p0 and State = 0", new object[] { itemKind });
+                DataTable rows = new DataTable();
+                new SqliteDataAdapter(select).Fill(rows);
+                foreach (DataRow row in rows.Rows)
+                {
+                    AddStock(con, itemKind, row[0].ToString(), row[1], Convert.ToDouble(row[2]));
+                }
+                DatabaseService.CreateCommand(con, "update StockCheck set State = 1, CheckDate = @p0 where ItemKind = @p1 and State = 0",
+                    new object[] { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), itemKind }).ExecuteNonQuery();
+            });
+        }
+
+        /// <summary>
         /// 库存数量加上 qty(可为负)；没有库存行时新建
         /// </summary>
         public static void AddStock(SqliteConnection con, string itemKind, string itemName, object unit, double qty)
