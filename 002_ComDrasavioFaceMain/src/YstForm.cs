@@ -28,6 +28,8 @@ namespace Com.Drasavio.Face.Main
             AddModule("基本信息设置", () => new CpxxGlControl());
             AddModule("进货信息管理", () => new JhxxGlControl());
             AddModule("库存信息管理", () => new KcxxGlControl());
+            AddModule("销售信息管理", () => new XsxxglControl());
+            AddModule("统计分析报表", () => new TjfxbbControl());
             AddModule("系统信息设置", () => new XtxxGlControl());
             AddModule("总经理查询", () => new ZjlcxControl());
             FormClosed += delegate { Loginer.CloseSplash(); };

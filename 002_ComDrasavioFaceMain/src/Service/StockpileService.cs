@@ -57,6 +57,27 @@ namespace Com.Drasavio.Service
         }
 
         /// <summary>
+        /// 前台营业日结：已结账未日结的账单，按所售菜品的成本配置扣减原料库存，并标记为已日结
+        /// </summary>
+        public void CateringDay_end()
+        {
+            ds.ExecuteTransaction(con =>
+            {
+                const string unfinished = "b.CloseTime is not null and b.CloseTime <> '' and ifnull(b.DayEnd, 0) = 0";
+                SqliteCommand select = DatabaseService.CreateCommand(con, "select vc.Material, vc.Unit, sum(ifnull(vc.Qty, 0) * ifnull(bi.Qty, 0))"
+                    + " from Bill b join BillItem bi on bi.BillNo = b.BillNo join VegetableCollocate vc on vc.Dish = bi.Dish"
+                    + " where " + unfinished + " group by vc.Material", new object[0]);
+                DataTable used = new DataTable();
+                new SqliteDataAdapter(select).Fill(used);
+                foreach (DataRow row in used.Rows)
+                {
+                    AddStock(con, "原料", row[0].ToString(), row[1], -Convert.ToDouble(row[2]));
+                }
+                DatabaseService.CreateCommand(con, "update Bill set DayEnd = 1 where BillNo in (select b.BillNo from Bill b where " + unfinished + ")", new object[0]).ExecuteNonQuery();
+            });
+        }
+
+        /// <summary>
         /// 是否有未处理的盘点(State 0)
         /// </summary>
         public bool HasOpenCheck(string itemKind)

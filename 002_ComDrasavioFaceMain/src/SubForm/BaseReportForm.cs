@@ -135,5 +135,23 @@ namespace Com.Drasavio.SubForm
         protected const string NoteCollectSql = "select l.ItemName as 品名, l.Unit as 单位, sum(l.Qty) as 数量, sum(l.Amount) as 金额"
             + " from StockNote n join StockNoteLine l on l.NoteId = n.Id"
             + " where n.ItemKind = @kind and n.NoteType = @type and n.NoteDate between @begin and @end group by l.ItemName order by l.ItemName";
+
+        /// <summary>
+        /// 会员卡收款单(SavMoney 或 ReturnMoney)的明细
+        /// </summary>
+        protected static string CardNoteSql(string table)
+        {
+            return "select s.NoteDate as 日期, s.CardNo as 卡号, c.Name as 姓名, s.Amount as 金额, s.Operator as 操作员 from " + table
+                + " s left join MemberCard c on c.CardNo = s.CardNo where s.NoteDate between @begin and @end order by s.NoteDate, s.Id";
+        }
+
+        /// <summary>
+        /// 会员卡收款单按卡汇总：姓名、笔数、金额
+        /// </summary>
+        protected static string CardNoteCollectSql(string table)
+        {
+            return "select s.CardNo as 卡号, c.Name as 姓名, count(*) as 笔数, sum(s.Amount) as 金额 from " + table
+                + " s left join MemberCard c on c.CardNo = s.CardNo where s.NoteDate between @begin and @end group by s.CardNo order by s.CardNo";
+        }
     }
 }
