@@ -34,6 +34,21 @@ namespace ComDrasavio.Tests
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
+        /// <summary>
+        /// Puts a bill and its items into the database, as the front-desk cashier program does.
+        /// Items are dish, qty, price, discount, presented (1 or 0).
+        /// </summary>
+        protected void Bill(string no, string table, string open, string close, double paid, string payMode = "现金", string cardNo = null, params object[] items)
+        {
+            ds.ExecuteNonQuery("insert into Bill(BillNo, TableNo, OpenTime, CloseTime, Guests, Waiter, Salesman, Shroff, Amount, Discount, ServiceCharge, Paid, PayMode, CardNo, IsFree, DayEnd)"
+                + " values (@p0, @p1, @p2, @p3, 2, '小王', '小李', '收银甲', @p4, 0, 0, @p4, @p5, @p6, 0, 0)", no, table, open, close, paid, payMode, cardNo);
+            for (int i = 0; i < items.Length; i += 5)
+            {
+                ds.ExecuteNonQuery("insert into BillItem(BillNo, Dish, Qty, Price, Amount, Discount, IsPresented) values (@p0, @p1, @p2, @p3, @p2 * @p3, @p4, @p5)",
+                    no, items[i], items[i + 1], items[i + 2], items[i + 3], items[i + 4]);
+            }
+        }
+
         protected object Scalar(string sql, params object[] args)
         {
             return ds.ExecuteScalar(sql, args);
