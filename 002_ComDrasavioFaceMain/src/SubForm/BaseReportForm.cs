@@ -55,8 +55,10 @@ namespace Com.Drasavio.SubForm
 
             dgv.Dock = DockStyle.Fill;
             PrintTools.SetDataGridViewStyle(dgv);
-            // 打印用表格的默认字体；Mono 不会为新设置的单元格样式补上控件的字体
+            // Mono 不会为新设置的单元格样式补上控件的字体和颜色，打印和显示都要用到
             dgv.DefaultCellStyle.Font = dgv.Font;
+            dgv.DefaultCellStyle.ForeColor = SystemColors.ControlText;
+            dgv.DefaultCellStyle.BackColor = SystemColors.Window;
             Controls.Add(dgv);
             Controls.Add(top);
         }

@@ -142,6 +142,7 @@ namespace Com.Drasavio.SubForm
         protected void LoadData()
         {
             table = ds.GetDataTable(SelectSql + whereSql, whereArgs);
+            PrepareTable(table);
             btnDelete.Visible = allowNew;
             if (allowNew)
             {
@@ -179,6 +180,13 @@ namespace Com.Drasavio.SubForm
             {
                 ((DataRowView)dgv.CurrentRow.DataBoundItem).Delete();
             }
+        }
+
+        /// <summary>
+        /// 读取数据后、显示之前调用，可在此加入计算列
+        /// </summary>
+        protected virtual void PrepareTable(DataTable table)
+        {
         }
 
         /// <summary>

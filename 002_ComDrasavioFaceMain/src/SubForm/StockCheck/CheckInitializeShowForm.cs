@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Com.Drasavio.Service;
+using Com.Drasavio.SubForm.Stockpile;
 using Com.Drasavio.Tools;
 
 namespace Com.Drasavio.SubForm.StockCheck
@@ -7,7 +8,7 @@ namespace Com.Drasavio.SubForm.StockCheck
     /// <summary>
     /// 原料盘点初始化：显示库存，初始化一次盘点
     /// </summary>
-    public class CheckInitializeShowForm : BaseShowForm
+    public class CheckInitializeShowForm : StockpileShowForm
     {
         public CheckInitializeShowForm()
             : this("原料盘点初始化", "原料")
@@ -15,15 +16,8 @@ namespace Com.Drasavio.SubForm.StockCheck
         }
 
         protected CheckInitializeShowForm(string caption, string itemKind)
-            : base(caption, "Stockpile",
-                new ShowColumn("ItemName", "品名", null, true),
-                new ShowColumn("Unit", "单位", null, true),
-                new ShowColumn("Qty", "数量", null, true))
+            : base(caption, itemKind)
         {
-            allowNew = false;
-            btnSave.Visible = false;
-            whereSql = " where ItemKind = @p0 order by ItemName";
-            whereArgs = new object[] { itemKind };
             Button btnInitialize = new Button { Text = "初始化" };
             btnInitialize.Click += delegate
             {

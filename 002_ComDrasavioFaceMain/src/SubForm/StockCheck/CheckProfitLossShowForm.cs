@@ -32,7 +32,6 @@ namespace Com.Drasavio.SubForm.StockCheck
             whereSql = " where ItemKind = @p0 and State = 0 order by ItemName";
             whereArgs = new object[] { itemKind };
             dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ProfitLoss", HeaderText = "盈亏", ReadOnly = true });
-            Load += delegate { table.Columns.Add("ProfitLoss", typeof(double), "ISNULL(CheckQty, 0) - ISNULL(BookQty, 0)"); };
             Button btnProcess = new Button { Text = "处理" };
             btnProcess.Click += delegate
             {
@@ -46,6 +45,11 @@ namespace Com.Drasavio.SubForm.StockCheck
             {
                 SubFaceTools.DispWarnInfo("请先进行盘点初始化！");
             }
+        }
+
+        protected override void PrepareTable(DataTable table)
+        {
+            table.Columns.Add("ProfitLoss", typeof(double), "ISNULL(CheckQty, 0) - ISNULL(BookQty, 0)");
         }
     }
 }
