@@ -124,6 +124,21 @@ namespace ComDrasavio.Tests
         }
 
         [Fact]
+        public void ASupplierPaymentIsSignedByTheOperatorAndShowsInBothPaymentReports()
+        {
+            ds.ExecuteNonQuery("insert into Providers(Name) values ('肉联厂')");
+            Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteShowForm form = new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteShowForm();
+            form.Show();
+            Dialogs.Field<DataTable>(form, "table").Rows.Add(null, DateTime.Today.ToString("yyyy-MM-dd"), "肉联厂", 500.0, null, "");
+            Assert.True(form.Save());
+            form.Dispose();
+            Assert.Equal("admin", Scalar("select Operator from ProvidersPayNote"));
+            Assert.Single(Report(new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteListShowForm(), DateTime.Today, DateTime.Today).Rows);
+            DataTable sum = Report(new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteCollectShowForm(), DateTime.Today, DateTime.Today);
+            Assert.Equal(500.0, Convert.ToDouble(sum.Select("供应商 = '肉联厂'")[0]["金额"]));
+        }
+
+        [Fact]
         public void PrintingAReportRendersItsPagesInThePreview()
         {
             StockpileService service = new StockpileService();
