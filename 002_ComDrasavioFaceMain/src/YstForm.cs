@@ -56,6 +56,14 @@ namespace Com.Drasavio.Face.Main
             // Mono 按其默认字体放大面板上的控件，超出 908×620 的部分靠滚动条显示
             panel.AutoScroll = true;
             hostPanel.Controls.Add(panel);
+            // Mono 画右对齐的链接文字时只画出末尾几个字，链接改为左对齐
+            foreach (System.Windows.Forms.Control c in panel.Controls)
+            {
+                if (c is HrLinkLabel)
+                {
+                    ((HrLinkLabel)c).TextAlign = ContentAlignment.MiddleLeft;
+                }
+            }
         }
     }
 }
