@@ -31,16 +31,15 @@ namespace Com.Drasavio.Service
         }
 
         /// <summary>
-        /// 在一个事务中保存单据和明细(ItemName, Unit, Qty, Price)并变动库存；返回单据号
+        /// 在一个事务中保存单据和明细(ItemName, Unit, Qty, Price)并变动库存
         /// </summary>
-        public long SaveNote(string noteType, string itemKind, DateTime noteDate, string counterpart, string remark, DataTable lines)
+        public void SaveNote(string noteType, string itemKind, DateTime noteDate, string counterpart, string remark, DataTable lines)
         {
-            long noteId = 0;
             ds.ExecuteTransaction(con =>
             {
                 DatabaseService.CreateCommand(con, "insert into StockNote(NoteType, ItemKind, NoteDate, Counterpart, Operator, Remark) values (@p0, @p1, @p2, @p3, @p4, @p5)",
                     new object[] { noteType, itemKind, noteDate.ToString("yyyy-MM-dd HH:mm:ss"), counterpart, CommonStaticData.OperatorName, remark }).ExecuteNonQuery();
-                noteId = (long)DatabaseService.CreateCommand(con, "select last_insert_rowid()", new object[0]).ExecuteScalar();
+                long noteId = (long)DatabaseService.CreateCommand(con, "select last_insert_rowid()", new object[0]).ExecuteScalar();
                 foreach (DataRow line in lines.Rows)
                 {
                     double qty = Convert.ToDouble(line["Qty"]);
@@ -53,7 +52,6 @@ namespace Com.Drasavio.Service
                     }
                 }
             });
-            return noteId;
         }
 
         /// <summary>

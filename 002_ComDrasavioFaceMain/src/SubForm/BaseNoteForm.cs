@@ -65,11 +65,7 @@ namespace Com.Drasavio.SubForm
                 dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = lines.Columns[i].ColumnName, HeaderText = headers[i], Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable });
             }
             dgv.DataSource = lines;
-            dgv.DataError += delegate (object sender, DataGridViewDataErrorEventArgs e)
-            {
-                e.ThrowException = false;
-                SubFaceTools.DispWarnInfo("“" + dgv.Columns[e.ColumnIndex].HeaderText + "”的数据格式不正确！");
-            };
+            dgv.DataError += new DataGridViewDataErrorEventHandler(BaseShowForm.dgv_DataError);
 
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
             btnClose.Text = "关闭";
@@ -89,14 +85,7 @@ namespace Com.Drasavio.SubForm
         {
             dgv.EndEdit();
             BindingContext[lines].EndCurrentEdit();
-            foreach (DataRow row in lines.Select())
-            {
-                // 末尾的空行和其他全部为空的行不算数
-                if (row["ItemName"].ToString().Trim().Length == 0 && row["Unit"].ToString().Trim().Length == 0 && row["Qty"] == DBNull.Value && row["Price"] == DBNull.Value)
-                {
-                    lines.Rows.Remove(row);
-                }
-            }
+            BaseShowForm.RemoveBlankRows(lines);
             string warning = lines.Rows.Count == 0 ? "请输入单据明细！" : null;
             foreach (DataRow row in lines.Rows)
             {

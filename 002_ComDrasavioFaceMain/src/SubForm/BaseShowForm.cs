@@ -162,14 +162,7 @@ namespace Com.Drasavio.SubForm
             {
                 if (table.Rows.IndexOf(e.Row) == table.Rows.Count - 1)
                 {
-                    if (dgv.IsHandleCreated)
-                    {
-                        dgv.BeginInvoke(new MethodInvoker(delegate { table.Rows.Add(table.NewRow()); }));
-                    }
-                    else
-                    {
-                        table.Rows.Add(table.NewRow());
-                    }
+                    table.Rows.Add(table.NewRow());
                 }
             };
         }
@@ -218,15 +211,8 @@ namespace Com.Drasavio.SubForm
                     notNull.Add(info["name"].ToString());
                 }
             }
-            foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
-            {
-                // 末尾的空行和其他全部为空的新行不算数
-                if (Array.TrueForAll(columns, c => row[c.Name].ToString().Trim().Length == 0))
-                {
-                    table.Rows.Remove(row);
-                }
-            }
-            foreach (DataRow row in table.Rows)
+            RemoveBlankRows(table);
+            foreach (DataRow row in table.Select())
             {
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified)
                 {
@@ -243,18 +229,37 @@ namespace Com.Drasavio.SubForm
                 }
                 BeforeSave(row);
             }
+            // BeforeSave 改动最后一行时表格末尾又加了空行
+            RemoveBlankRows(table);
             ds.SaveDataTable(table, SelectSql);
             AfterSave();
             LoadData();
             return true;
         }
 
-        private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        /// <summary>
+        /// 去掉末尾的空行和其他全部为空的新行，它们不算数
+        /// </summary>
+        public static void RemoveBlankRows(DataTable table)
+        {
+            foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
+            {
+                if (Array.TrueForAll(row.ItemArray, v => v.ToString().Trim().Length == 0))
+                {
+                    table.Rows.Remove(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 录入的值不合列的类型时提示，不抛出异常
+        /// </summary>
+        public static void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
             if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0)
             {
-                SubFaceTools.DispWarnInfo("“" + dgv.Columns[e.ColumnIndex].HeaderText + "”的数据格式不正确！");
+                SubFaceTools.DispWarnInfo("“" + ((DataGridView)sender).Columns[e.ColumnIndex].HeaderText + "”的数据格式不正确！");
             }
         }
     }
