@@ -62,7 +62,7 @@ namespace Com.Drasavio.SubForm
             string[] headers = { "品名", "单位", "数量", "单价" };
             for (int i = 0; i < headers.Length; i++)
             {
-                dgv.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = lines.Columns[i].ColumnName, HeaderText = headers[i], Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable });
+                dgv.Columns.Add(new DataGridViewTextBoxColumn { CellTemplate = new ShowTextBoxCell(), DataPropertyName = lines.Columns[i].ColumnName, HeaderText = headers[i], Width = 140, SortMode = DataGridViewColumnSortMode.NotSortable });
             }
             dgv.DataSource = lines;
             dgv.DataError += new DataGridViewDataErrorEventHandler(BaseShowForm.dgv_DataError);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -24,6 +25,17 @@ namespace Com.Drasavio.SubForm
             Header = header;
             Lookup = lookup;
             ReadOnly = readOnly;
+        }
+    }
+
+    /// <summary>
+    /// 表格的文本单元格：清空的单元格存为空值(DBNull)，Mono 的 ParseFormattedValue 会把空文本当作格式错误
+    /// </summary>
+    public class ShowTextBoxCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            return "".Equals(formattedValue) ? DBNull.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 
@@ -76,7 +88,7 @@ namespace Com.Drasavio.SubForm
                 }
                 else
                 {
-                    column = new DataGridViewTextBoxColumn();
+                    column = new DataGridViewTextBoxColumn { CellTemplate = new ShowTextBoxCell() };
                 }
                 column.Name = c.Name;
                 column.DataPropertyName = c.Name;
@@ -93,7 +105,7 @@ namespace Com.Drasavio.SubForm
             btnClose.Text = "关闭";
             btnClose.Click += delegate { Close(); };
             btnDelete.Text = "删除";
-            btnDelete.Click += delegate { DeleteCurrentRow(); };
+            btnDelete.Click += delegate { DeleteSelectedRows(); };
             btnSave.Text = "保存";
             btnSave.Click += delegate
             {
@@ -106,6 +118,10 @@ namespace Com.Drasavio.SubForm
                     // 如用户名重复等数据库拒绝的修改
                     BugLogOperator.AddLog(ex, DateTime.Now);
                     SubFaceTools.DispErrorInfo("保存失败！" + ex.Message);
+                    if (allowNew)
+                    {
+                        table.Rows.Add(table.NewRow());
+                    }
                 }
             };
             buttonPanel.Controls.AddRange(new System.Windows.Forms.Control[] { btnClose, btnDelete, btnSave });
@@ -153,7 +169,8 @@ namespace Com.Drasavio.SubForm
 
         /// <summary>
         /// 表格末尾总留一个空行供录入新行；代替表格自带的新行，Mono 的表格在自带的新行上录入时会出错。
-        /// 在最后一行录入后再加空行，等表格处理完当前的按键
+        /// 在最后一行录入后随即加空行；Mono 按回车后当前单元格仍留在刚录入的行，所以等表格处理完当前的按键，
+        /// 当前单元格仍是刚录入的单元格时移到新行的同一列
         /// </summary>
         public static void KeepBlankRow(DataGridView dgv, DataTable table)
         {
@@ -163,15 +180,42 @@ namespace Com.Drasavio.SubForm
                 if (table.Rows.IndexOf(e.Row) == table.Rows.Count - 1)
                 {
                     table.Rows.Add(table.NewRow());
+                    DataGridViewCell typed = dgv.CurrentCell;
+                    if (typed != null && dgv.IsHandleCreated)
+                    {
+                        int row = typed.RowIndex, column = typed.ColumnIndex;
+                        dgv.BeginInvoke((MethodInvoker)delegate
+                        {
+                            if (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == row && dgv.CurrentCell.ColumnIndex == column && row + 2 == dgv.Rows.Count)
+                            {
+                                dgv.CurrentCell = dgv.Rows[row + 1].Cells[column];
+                            }
+                        });
+                    }
                 }
             };
         }
 
-        private void DeleteCurrentRow()
+        /// <summary>
+        /// 删除选中的行(如点击行头选中的行)，没有选中的行时删除当前行；Mono 点击行头时当前行不变
+        /// </summary>
+        private void DeleteSelectedRows()
         {
-            if (dgv.CurrentRow != null && dgv.CurrentRow.DataBoundItem is DataRowView)
+            List<DataGridViewRow> rows = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in dgv.SelectedRows)
             {
-                ((DataRowView)dgv.CurrentRow.DataBoundItem).Delete();
+                rows.Add(row);
+            }
+            if (rows.Count == 0 && dgv.CurrentRow != null)
+            {
+                rows.Add(dgv.CurrentRow);
+            }
+            foreach (DataGridViewRow row in rows)
+            {
+                if (row.DataBoundItem is DataRowView)
+                {
+                    ((DataRowView)row.DataBoundItem).Row.Delete();
+                }
             }
         }
 
