@@ -105,8 +105,9 @@ namespace Com.Drasavio.DrawAndPrint
             if (pageMargin == null)
             {
                 pageMargin = pageSettings.Margins;
-                pageWith = pageSettings.Bounds.Width;
-                pageHeigh = pageSettings.Bounds.Height;
+                // The page is the whole paper: Mono's Bounds is already the area inside the margins.
+                pageWith = pageSettings.Landscape ? pageSettings.PaperSize.Height : pageSettings.PaperSize.Width;
+                pageHeigh = pageSettings.Landscape ? pageSettings.PaperSize.Width : pageSettings.PaperSize.Height;
                 // Example: a page 850 wide with 100 margins on each side gives 650.
                 workAreaWith = pageWith - pageMargin.Left - pageMargin.Right;
                 workAreaHeight = pageHeigh - pageMargin.Top - pageMargin.Bottom;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using Com.Drasavio.DrawAndPrint;
 using Com.Drasavio.DrawAndPrint.Chart;
+using Com.Drasavio.DrawAndPrint.DrawControl;
 using Com.Drasavio.DrawAndPrint.ViewImp;
 using Xunit;
 
@@ -82,6 +83,30 @@ namespace ComDrasavio.Tests
             Assert.Equal(2, chart.CurDataIndex);
             view.DataMoveRight(1);
             Assert.Equal(1, chart.CurDataIndex);
+        }
+
+        [Fact]
+        public void ALabelTooLowForItsTextDrawsItInFull()
+        {
+            // As the pie labels its slices: one character a line, centred on a 20-high box at 100..120.
+            Bitmap bmp = new Bitmap(200, 240);
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                LabelV2DC label = new LabelV2DC { Text = "|25.0%", Width = 100, Height = 20, TextDirection = TextDirection.TopToBottom, IsBorderVisible = false };
+                label.SetStartPosF(new PointF(50, 100));
+                label.SetGraphics(g);
+                label.Draw();
+            }
+            int above = 0, below = 0;
+            for (int x = 0; x < bmp.Width; x++)
+                for (int y = 0; y < bmp.Height; y++)
+                    if (bmp.GetPixel(x, y).ToArgb() != Color.White.ToArgb())
+                    {
+                        if (y < 95) above++;
+                        if (y > 125) below++;
+                    }
+            Assert.True(above > 0 && below > 0, above + " above, " + below + " below");
         }
     }
 }

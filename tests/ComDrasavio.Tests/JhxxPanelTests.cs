@@ -45,6 +45,24 @@ namespace ComDrasavio.Tests
             return (DataTable)Dialogs.Field<DataGridView>(form, "dgv").DataSource;
         }
 
+        /// <summary>
+        /// Prints a report through its 打印 button and returns the number of pages its preview shows.
+        /// </summary>
+        public static int PrintedPages(BaseReportForm form)
+        {
+            int pages = 0;
+            List<string> opened = Dialogs.Run(() => Dialogs.Field<Button>(form, "btnPrint").PerformClick(), f =>
+            {
+                PrintDocument document = ((PrintPreviewDialog)f).Document;
+                PreviewPrintController controller = new PreviewPrintController();
+                document.PrintController = controller;
+                document.Print();
+                pages = controller.GetPreviewPageInfo().Length;
+            });
+            Assert.Equal(new[] { form.Text }, opened);
+            return pages;
+        }
+
         [Fact]
         public void EachButtonAndLinkOfThePurchasePanelOpensItsScreen()
         {
@@ -149,19 +167,31 @@ namespace ComDrasavio.Tests
             StockOrderListShowForm form = new StockOrderListShowForm();
             form.Show();
             Report(form, DateTime.Today, DateTime.Today);
-            int pages = 0;
-            List<string> opened = Dialogs.Run(() => Dialogs.Field<Button>(form, "btnPrint").PerformClick(), f =>
-            {
-                PrintDocument document = ((PrintPreviewDialog)f).Document;
-                PreviewPrintController controller = new PreviewPrintController();
-                document.PrintController = controller;
-                document.Print();
-                pages = controller.GetPreviewPageInfo().Length;
-            });
+            int pages = PrintedPages(form);
             form.Dispose();
-            Assert.Equal(new[] { "原料订单明细报表" }, opened);
             Assert.True(pages >= 2, "pages " + pages);
             Assert.Equal(Com.Drasavio.DrawAndPrint.PrintTools.allPageNumber, pages);
+        }
+
+        [Fact]
+        public void APaymentDateIsStoredAsTheReportsCompareIt()
+        {
+            ds.ExecuteNonQuery("insert into Providers(Name) values ('肉联厂')");
+            Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteShowForm form = new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteShowForm();
+            form.Show();
+            DataGridView dgv = Dialogs.Field<DataGridView>(form, "dgv");
+            dgv.CurrentCell = dgv["PayDate", 0];
+            Assert.Equal(new[] { "警告提示:“付款日期(yyyy-MM-dd)”的数据格式不正确！" }, ShowFormTests.Type(dgv, "abc", false));
+            Assert.Empty(ShowFormTests.Type(dgv, "2026-12-9", false));
+            DataTable table = Dialogs.Field<DataTable>(form, "table");
+            table.Rows[0]["Provider"] = "肉联厂";
+            table.Rows[0]["Amount"] = 300.0;
+            Assert.True(form.Save());
+            form.Dispose();
+            Assert.Equal("2026-12-09", Scalar("select PayDate from ProvidersPayNote"));
+            DateTime begin = new DateTime(2026, 12, 8), end = new DateTime(2026, 12, 13);
+            Assert.Single(Report(new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteListShowForm(), begin, end).Rows);
+            Assert.Single(Report(new Com.Drasavio.SubForm.ProvidersPayNote.ProvidersPayNoteCollectShowForm(), begin, end).Rows);
         }
     }
 }

@@ -70,5 +70,27 @@ namespace ComDrasavio.Tests
             enabled.Sort(System.StringComparer.Ordinal);
             Assert.Equal(new[] { "员工信息管理", "部门信息管理" }, enabled);
         }
+
+        [Fact]
+        public void AnOperatorGrantedEveryReportGetsEveryReportLink()
+        {
+            TjfxbbControl panel = new TjfxbbControl();
+            List<string> captions = new List<string>();
+            foreach (Control c in panel.Controls)
+            {
+                if (c is HrLinkLabel) captions.Add(c.Text.Trim());
+            }
+            Assert.Equal(21, captions.Count);
+            ds.ExecuteNonQuery("insert into Users(UserName, Password, Popedoms) values ('clerk', '1', @p0)", string.Join(",", captions));
+            Loginer.SetOperator(new Loginer().FindUser("clerk", "1"));
+            Form host = new Form();
+            host.Controls.Add(panel);
+            host.Show();
+            foreach (Control c in panel.Controls)
+            {
+                if (c is HrLinkLabel) Assert.True(c.Enabled, c.Text);
+            }
+            host.Dispose();
+        }
     }
 }

@@ -79,7 +79,7 @@ namespace ComDrasavio.Tests
         /// Types the text into the current cell as the keyboard does; Enter when asked. Returns
         /// what the edit showed (a warning box or nothing).
         /// </summary>
-        static System.Collections.Generic.List<string> Type(DataGridView dgv, string text, bool enter)
+        internal static System.Collections.Generic.List<string> Type(DataGridView dgv, string text, bool enter)
         {
             return Dialogs.Run(() =>
             {

@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Drawing.Printing;
+using System.Windows.Forms;
 using Com.Drasavio.Face.Main.Control;
 using Com.Drasavio.Service;
+using Com.Drasavio.DrawAndPrint;
 using Com.Drasavio.SubForm.Inquiry;
+using Com.Drasavio.SubForm.Largess;
 using Xunit;
 
 namespace ComDrasavio.Tests
@@ -81,6 +85,42 @@ namespace ComDrasavio.Tests
             DataTable items = JhxxPanelTests.Report(new WaterConsForm(), new DateTime(2026, 12, 1), new DateTime(2026, 12, 1));
             Assert.Equal(2, items.Rows.Count);
             Assert.Equal(120.0, Convert.ToDouble(items.Select("账单号 = 'B2'")[0]["金额"]));
+        }
+
+        [Fact]
+        public void APointsExchangeTakesOnlyThePointsTheCardHolds()
+        {
+            ds.ExecuteNonQuery("insert into MemberCard(CardNo, CardType, Points) values ('P1', '储值卡', 10), ('P2', '储值卡', 500)");
+            LargessNoteForm form = new LargessNoteForm();
+            form.Show();
+            Func<string, string, List<string>> exchange = (card, points) =>
+            {
+                Dialogs.Field<TextBox>(form, "txtCardNo").Text = card;
+                Dialogs.Field<TextBox>(form, "txtGoods").Text = "毛巾";
+                Dialogs.Field<TextBox>(form, "txtQty").Text = "1";
+                Dialogs.Field<TextBox>(form, "txtPoints").Text = points;
+                return Dialogs.Run(() => Dialogs.Field<Button>(form, "btnExchange").PerformClick());
+            };
+            Assert.Equal(new[] { "警告提示:积分不足！" }, exchange("P1", "50"));
+            Assert.Equal(new[] { "系统提示:兑换成功！" }, exchange("P2", "200"));
+            form.Dispose();
+            Assert.Equal(10.0, Convert.ToDouble(Scalar("select Points from MemberCard where CardNo = 'P1'")));
+            Assert.Equal(300.0, Convert.ToDouble(Scalar("select Points from MemberCard where CardNo = 'P2'")));
+            Assert.Equal("P2", Scalar("select group_concat(CardNo) from LargessNote"));
+        }
+
+        [Fact]
+        public void AFourColumnReportPrintsOnOnePageThatFillsThePaper()
+        {
+            Bill("B1", "A1", "2026-12-01 11:00:00", "2026-12-01 12:00:00", 80);
+            FoundingConsListForm form = new FoundingConsListForm();
+            form.Show();
+            Assert.Equal(4, JhxxPanelTests.Report(form, new DateTime(2026, 12, 1), new DateTime(2026, 12, 1)).Columns.Count);
+            Assert.Equal(1, JhxxPanelTests.PrintedPages(form));
+            form.Dispose();
+            PageSettings page = new PrintDocument().DefaultPageSettings;
+            Assert.Equal(page.PaperSize.Width - page.Margins.Left - page.Margins.Right, PrintTools.workAreaWith);
+            Assert.Equal(page.PaperSize.Height - page.Margins.Top - page.Margins.Bottom, PrintTools.workAreaHeight);
         }
     }
 }

@@ -147,6 +147,14 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             }
             RectangleF textRect = new RectangleF(referPosF.X + paddingLeft, referPosF.Y,
                 Math.Max(0, width - paddingLeft - paddingRight), height);
+            // Mono draws only the lines that fit the box even with NoClip, so a box too low for the
+            // text grows to hold it, away from the side the text is aligned to.
+            float extra = graphics.MeasureString(s, textFont, (int)textRect.Width, sf).Height - textRect.Height;
+            if (extra > 0)
+            {
+                textRect.Y -= sf.LineAlignment == StringAlignment.Near ? 0 : sf.LineAlignment == StringAlignment.Far ? extra : extra / 2;
+                textRect.Height += extra;
+            }
             graphics.DrawString(s, textFont, textBrush, textRect, sf);
             sf.Dispose();
         }

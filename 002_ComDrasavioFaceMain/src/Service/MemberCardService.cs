@@ -46,7 +46,7 @@ namespace Com.Drasavio.Service
         }
 
         /// <summary>
-        /// 积分兑换商品：扣减积分，记入 LargessNote
+        /// 积分兑换商品：扣减积分，记入 LargessNote；只能兑换卡上已有的积分
         /// </summary>
         public string ExchangePoints(string cardNo, string goods, double qty, double points)
         {
@@ -57,6 +57,10 @@ namespace Com.Drasavio.Service
             if (qty <= 0 || points <= 0)
             {
                 return "数量和积分必须大于0！";
+            }
+            if (Convert.ToDouble(ds.ExecuteScalar("select ifnull(Points, 0) from MemberCard where CardNo = @p0", cardNo)) < points)
+            {
+                return "积分不足！";
             }
             ds.ExecuteTransaction(con =>
             {

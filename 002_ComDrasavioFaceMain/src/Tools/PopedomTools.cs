@@ -19,7 +19,7 @@ namespace Com.Drasavio.Tools
                 string caption = c is FunctionButtonControl ? ((FunctionButtonControl)c).DispText : c is HrLinkLabel ? c.Text : null;
                 if (caption != null)
                 {
-                    c.Enabled = Array.Exists(allowed, p => p.Trim() == caption);
+                    c.Enabled = Array.Exists(allowed, p => p.Trim() == caption.Trim());
                 }
                 ValidatePopedoms(c);
             }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using Com.Drasavio.Tools;
 
@@ -13,6 +14,20 @@ namespace Com.Drasavio.SubForm.ProvidersPayNote
                 new ShowColumn("Operator", "经手人", null, true),
                 new ShowColumn("Remark", "备注"))
         {
+        }
+
+        /// <summary>
+        /// 付款日期存为报表比较的 yyyy-MM-dd；不是日期的文本由表格提示格式不正确
+        /// </summary>
+        protected override void PrepareTable(DataTable table)
+        {
+            table.ColumnChanging += delegate (object sender, DataColumnChangeEventArgs e)
+            {
+                if (e.Column.ColumnName == "PayDate" && e.ProposedValue != DBNull.Value)
+                {
+                    e.ProposedValue = DateTime.Parse(e.ProposedValue.ToString()).ToString("yyyy-MM-dd");
+                }
+            };
         }
 
         protected override void BeforeSave(DataRow row)
