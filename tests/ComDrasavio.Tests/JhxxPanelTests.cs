@@ -142,6 +142,17 @@ namespace ComDrasavio.Tests
         }
 
         [Fact]
+        public void AReportShowsAComputedAmountAsDoubleToStringDoes()
+        {
+            new StockpileService().SaveNote("入库", "原料", DateTime.Today, "甲", "", Lines("qrice", "kg", 3.0, 1.1));
+            StockInOutListShowForm form = new StockInOutListShowForm(true);
+            form.Show();
+            int amount = Report(form, DateTime.Today, DateTime.Today).Columns["金额"].Ordinal;
+            Assert.Equal("3.3", Dialogs.Field<DataGridView>(form, "dgv")[amount, 0].FormattedValue);
+            form.Dispose();
+        }
+
+        [Fact]
         public void ASupplierPaymentIsSignedByTheOperatorAndShowsInBothPaymentReports()
         {
             ds.ExecuteNonQuery("insert into Providers(Name) values ('肉联厂')");

@@ -61,6 +61,19 @@ namespace ComDrasavio.Tests
         }
 
         [Fact]
+        public void TheStockQueryShowsAComputedQuantityAsDoubleToStringDoes()
+        {
+            foreach (object[] note in new[] { new object[] { "入库", 10.0 }, new object[] { "报损", 0.1 }, new object[] { "报损", 0.2 } })
+            {
+                new StockpileService().SaveNote((string)note[0], "原料", DateTime.Now, "", "", JhxxPanelTests.Lines("猪肉", "斤", note[1], 12.0));
+            }
+            Com.Drasavio.SubForm.Stockpile.StockpileShowForm form = new Com.Drasavio.SubForm.Stockpile.StockpileShowForm();
+            form.Show();
+            Assert.Equal("9.7", Dialogs.Field<System.Windows.Forms.DataGridView>(form, "dgv")["Qty", 0].FormattedValue);
+            form.Dispose();
+        }
+
+        [Fact]
         public void ACountIsInitialisedOnceProcessedIntoStockAndKeptPerKind()
         {
             StockpileService service = new StockpileService();

@@ -59,6 +59,8 @@ namespace Com.Drasavio.SubForm
             dgv.DefaultCellStyle.Font = dgv.Font;
             dgv.DefaultCellStyle.ForeColor = SystemColors.ControlText;
             dgv.DefaultCellStyle.BackColor = SystemColors.Window;
+            // 计算出的数显示为 15 位有效数字(同 double.ToString())，否则 3 × 1.1 显示为 3.3000000000000003
+            dgv.DefaultCellStyle.Format = "G15";
             Controls.Add(dgv);
             Controls.Add(top);
         }

@@ -77,6 +77,8 @@ namespace Com.Drasavio.SubForm
             dgv.Dock = DockStyle.Fill;
             dgv.AutoGenerateColumns = false;
             dgv.AllowUserToAddRows = false;
+            // 计算出的数显示为 15 位有效数字(同 double.ToString())，否则 10 - 0.1 - 0.2 显示为 9.700000000000001
+            dgv.DefaultCellStyle.Format = "G15";
             dgv.DataError += new DataGridViewDataErrorEventHandler(dgv_DataError);
             dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Id", DataPropertyName = "Id", Visible = false });
             foreach (ShowColumn c in columns)
