@@ -218,20 +218,19 @@ namespace Com.Drasavio.DrawAndPrint
         
         public void DataMoveLeft(int count)
         {
-            // Moving left raises CurDataIndex by count; the check is made before adding.
+            // Moving left raises CurDataIndex by count, but never past ChartDatas.Count.
             if(bChart.CurDataIndex<bChart .ChartDatas.Count )
             {
-            bChart.CurDataIndex=bChart.CurDataIndex+count;
+            bChart.CurDataIndex=Math.Min(bChart.CurDataIndex+count,bChart.ChartDatas.Count);
             }
         }
         
         public void DataMoveRight(int count)
         {
-            // Moving right lowers CurDataIndex by count; the check only requires it to be above 0
-            // beforehand.
+            // Moving right lowers CurDataIndex by count, but never below 0.
             if(bChart.CurDataIndex>0)
             {
-            bChart.CurDataIndex=bChart.CurDataIndex-count;
+            bChart.CurDataIndex=Math.Max(bChart.CurDataIndex-count,0);
             }
         }
         

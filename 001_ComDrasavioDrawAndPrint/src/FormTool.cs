@@ -20,9 +20,10 @@ namespace Com.Drasavio.DrawAndPrint
         }
         public static Form FindUpForm(string fmText)
         {
-            // This returns the form opened just before the match. A match at index 0 or no match
-            // gives an index of -1 or -2.
-            return Application.OpenForms[FormTool.findIndex(fmText) - 1];
+            // This returns the form opened just before the match, or null when the match is the
+            // first open form or there is no match.
+            int index = FormTool.findIndex(fmText) - 1;
+            return index < 0 ? null : Application.OpenForms[index];
         }
     }
 }

@@ -351,6 +351,9 @@ namespace Com.Drasavio.DrawAndPrint
             // The total comes from PrintTools.allPageNumber, so it must be known before the first
             // page is drawn.
             gh.DrawString("第 "+pageNumber+"/"+PrintTools .allPageNumber+" 页",printFont.PFont,printFont.FontBrush,printFont.FontRectF,printFont.StrFormat);
+            // GetPageNumberFont makes a new font and brush on every call.
+            printFont.PFont.Dispose();
+            printFont.FontBrush.Dispose();
              
         }
        
@@ -367,6 +370,7 @@ namespace Com.Drasavio.DrawAndPrint
             using(Brush gridBrush =new SolidBrush(dgv.GridColor))
                 using(Brush backColorBrush =new SolidBrush(dgv.DefaultCellStyle.BackColor))
             using(Pen gridLinePen =new Pen(gridBrush))
+            using(Pen whiteLinePen =new Pen(Color.White, 3f))
             {               
                 
                 // The row number is rowIndex + 1, so it counts from 1 across the whole table, not
@@ -394,18 +398,18 @@ namespace Com.Drasavio.DrawAndPrint
                 if(PrintTools.isMergerCell!=null&&(bool)PrintTools.isMergerCell[columnIndex]&&!isPageFristRow)
                     {
                         // A merged column continues the previous row only when both this column's
-                        // value and the primary column's value match it. Value must be non-null in
-                        // both columns, since ToString is called on it.
+                        // value and the primary column's value match it. An empty value compares
+                        // as empty text.
                         if(rowIndex<dgv.Rows.Count-1)
                         {
                             // A white 3-pixel line over the shared border hides it; the 0.5 inset
                             // at each end keeps the vertical borders.
-                            if(rowIndex>0&&cell.Value.ToString()==dgv.Rows[rowIndex-1].Cells[columnIndex].Value.ToString()
-                                &&dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value.
-                                ToString()==dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value.ToString())
+                            if(rowIndex>0&&Convert.ToString(cell.Value)==Convert.ToString(dgv.Rows[rowIndex-1].Cells[columnIndex].Value)
+                                &&Convert.ToString(dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value)
+                                ==Convert.ToString(dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value))
                             {
                                  //清除上行与本行的交界线
-                                gh.DrawLine(new Pen(Color.White, 3f),
+                                gh.DrawLine(whiteLinePen,
                                     float.Parse(PrintTools.curX.ToString())+ 0.5f,
                                     PrintTools.curY,
                                     float.Parse(PrintTools.curX.ToString())-0.5f + dgvColumnWith,
@@ -414,18 +418,18 @@ namespace Com.Drasavio.DrawAndPrint
                             
                         }
                         else if(rowIndex>0&&
-                            cell.Value.ToString()!=null
-                        &&cell.Value.ToString()==dgv.Rows[rowIndex-1].Cells[columnIndex].Value.ToString()
-                        &&dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value.ToString()==dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value.ToString())
+                            cell.Value!=null
+                        &&Convert.ToString(cell.Value)==Convert.ToString(dgv.Rows[rowIndex-1].Cells[columnIndex].Value)
+                        &&Convert.ToString(dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value)==Convert.ToString(dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value))
                         {
                             //清除上行与本行的交界线
-                            gh.DrawLine(new Pen(Color.White, 3f),
+                            gh.DrawLine(whiteLinePen,
                                     float.Parse(PrintTools.curX.ToString())+ 0.5f,
                                     PrintTools.curY,
                                     float.Parse(PrintTools.curX.ToString())-0.5f + dgvColumnWith,
                                     PrintTools.curY);
                         }
-                        if(cell.Value.ToString()!=null)
+                        if(cell.Value!=null)
                         {
                             // Text is drawn only on the first row of a run, so a merged value
                             // shows once per group and again at the top of each page.
@@ -440,8 +444,8 @@ namespace Com.Drasavio.DrawAndPrint
                                 PrintTools.curY+5, 
                                 StringFormat.GenericDefault);
                             }
-                            else if(rowIndex>0&&cell.Value.ToString()!=dgv.Rows[rowIndex-1].Cells[columnIndex].Value.ToString()
-                                ||dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value.ToString()!=dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value.ToString()
+                            else if(rowIndex>0&&Convert.ToString(cell.Value)!=Convert.ToString(dgv.Rows[rowIndex-1].Cells[columnIndex].Value)
+                                ||Convert.ToString(dgv.Rows[rowIndex].Cells[PrintTools.primaryColumnIndex].Value)!=Convert.ToString(dgv.Rows[rowIndex-1].Cells[PrintTools.primaryColumnIndex].Value)
                                 )
                             {
                                  //绘制表格数据

@@ -83,6 +83,89 @@ namespace ComDrasavio.Tests
             Assert.Equal(2, chart.CurDataIndex);
             view.DataMoveRight(1);
             Assert.Equal(1, chart.CurDataIndex);
+            // A move of several entries stops at either end.
+            view.DataMoveRight(2);
+            Assert.Equal(0, chart.CurDataIndex);
+            view.DataMoveLeft(5);
+            Assert.Equal(3, chart.CurDataIndex);
+        }
+
+        [Fact]
+        public void TheScaleStepRoundsUpUnderAnyCulture()
+        {
+            // 333 over the 6 steps of this chart is 55.5, which must round up to 100, not down to 50.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            foreach (string name in new[] { "zh-CN", "de-DE" })
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+                try
+                {
+                    BarChartViewAdapter view = new BarChartViewAdapter(new Size(600, 474), BarChartType.BarChart);
+                    Draw(view, Students(333, 10, 20));
+                    BarChart chart = (BarChart)typeof(BarChartViewAdapter).GetField("bChart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+                    Assert.Equal(100m, System.Convert.ToDecimal(chart.PerBigScaleValue));
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+            }
+        }
+
+        [Fact]
+        public void AGridWithItsNewRowGivesAnEntryForEachRow()
+        {
+            System.Windows.Forms.DataGridView dgv = new System.Windows.Forms.DataGridView();
+            dgv.Columns.Add("name", "name");
+            dgv.Columns.Add("value", "value");
+            dgv.Rows.Add("a", 3);
+            dgv.Rows.Add(null, 5);
+            BarChart chart = new BarChart(new Size(600, 474), BarChartType.BarChart);
+            chart.SetDataSource(dgv, 0, 1);
+            Assert.Equal(2, chart.ChartDatas.Count);
+            Assert.Equal("", chart.ChartDatas[1].ItemName);
+        }
+
+        [Fact]
+        public void AShapeDrawnFromAnAnchorReadsItBack()
+        {
+            using (Bitmap bmp = new Bitmap(400, 400))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                BarDC bar = new BarDC();
+                bar.SetGraphics(g);
+                bar.SetStartPosFPosition("BottomFaceCenter");
+                bar.SetStartPosF(new PointF(200, 300));
+                bar.Draw();
+                Assert.Equal(new PointF(200, 300), bar.GetDCPosFByName("BottomFaceCenter"));
+                RectangleDC rect = new RectangleDC();
+                rect.SetGraphics(g);
+                rect.SetStartPosFPosition("TopRight");
+                rect.SetStartPosF(new PointF(100, 50));
+                rect.Draw();
+                Assert.Equal(new PointF(100, 50), rect.GetDCPosFByName("TopRight"));
+            }
+        }
+
+        [Fact]
+        public void APieDrawsOnlyWithGraphicsAndReloadsAGridSource()
+        {
+            CakeView view = new CakeView();
+            view.ShowView();
+            // The first slice, 270 degrees, runs from the front to the back: its side wall shows
+            // at the left end, between the top face and the bottom.
+            Bitmap pie = Draw(view, Students(3, 1));
+            Assert.Equal(Color.Red.ToArgb(), pie.GetPixel(153, 170).ToArgb());
+            System.Windows.Forms.DataGridView dgv = new System.Windows.Forms.DataGridView();
+            dgv.DataSource = Students(1, 3);
+            view.SetDataSource(dgv, "Name", "TestCount");
+            using (Graphics g = Graphics.FromImage(pie))
+            {
+                g.Clear(Color.White);
+                view.ViewGraphics = g;
+                view.ShowView();
+            }
+            Assert.NotEqual(Color.Red.ToArgb(), pie.GetPixel(153, 170).ToArgb());
         }
 
         [Fact]

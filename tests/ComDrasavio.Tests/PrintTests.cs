@@ -80,6 +80,15 @@ namespace ComDrasavio.Tests
         }
 
         [Fact]
+        public void AnEmptyCellInAMergedColumnPrints()
+        {
+            DataGridView dgv = Grid(5, 2, 100);
+            dgv.Rows[2].Cells[1].Value = null;
+            dgv.Rows[4].Cells[1].Value = null;
+            Assert.Equal(1, PreviewPages(dgv, 1));
+        }
+
+        [Fact]
         public void FindUpFormReturnsTheFormOpenedBefore()
         {
             Form first = new Form { Text = "第一", ShowInTaskbar = false };
@@ -89,6 +98,7 @@ namespace ComDrasavio.Tests
             try
             {
                 Assert.Equal(-1, FormTool.findIndex("没有"));
+                Assert.Null(FormTool.FindUpForm("没有"));
                 Assert.Same(first, FormTool.FindUpForm("第二"));
             }
             finally

@@ -638,7 +638,10 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                     // point because each segment needs a next point.
                     for (int i = 1, j = curDataIndex; i < xAxis.AbsViews.Count - 1 && j < curDataIndex + perDispalyCount; i++, j++)
                     {
-                        graphics.DrawLine(new Pen(chartDatas[j].EBrush, 1f), xAxis.AbsViews[i].GetStartPosF(), xAxis.AbsViews[i + 1].GetStartPosF());
+                        using (Pen segmentPen = new Pen(chartDatas[j].EBrush, 1f))
+                        {
+                            graphics.DrawLine(segmentPen, xAxis.AbsViews[i].GetStartPosF(), xAxis.AbsViews[i + 1].GetStartPosF());
+                        }
                     }
                     xAxis.Departures.Clear();
                     xAxis.AbsViews.Clear();
@@ -696,7 +699,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                         }
                         else
                         {
-                            label.Text = ChartDatas[i].ItemValue.ToString();
+                            label.Text = Convert.ToString(ChartDatas[i].ItemValue);
                         }
                         label.TextDirection = TextDirection.RightToLeft;
                         label.TextLocation = TextLocation.Center;
@@ -812,10 +815,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
         /// <summary>
         /// Rounds a positive step up to a coarse value with one leading digit and zeros after it,
-        /// and returns it as a string that callers convert back. A leading digit of 1 to 5 becomes
-        /// 5, 6 to 9 becomes 10, and 0 becomes 1. For example, 123.4 gives "500.0", 87 gives "100"
-        /// and 0.3 gives "1.0". Every branch in Draw passes a value of zero or more, so the first
-        /// character is always a digit.
+        /// and returns it as a string that callers convert back. A leading digit of 1 to 4, or a
+        /// 5 with only zeros after it, becomes 5; any other 5 and 6 to 9 become 10, and 0 becomes
+        /// 1. For example, 123.4 gives "500.0", 55.5 gives "100.0", 87 gives "100" and 0.3 gives
+        /// "1.0". The decimal separator is kept as the current culture writes it. Every branch in
+        /// Draw passes a value of zero or more, so the first character is always a digit.
         /// </summary>
         private object GetMoreNum(object fomerNum)
         {
@@ -830,7 +834,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                     int firChar = int.Parse(eNum[0].ToString());
 
                     // Do not care decimal in the condition.
-                    if (firChar <= 5 & firChar > 0)
+                    if (firChar < 5 & firChar > 0 || firChar == 5 && num.IndexOfAny("123456789".ToCharArray(), 1) < 0)
                     {
                         sb.Append('5');
                     }
@@ -845,7 +849,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 }
                 else
                 {
-                    if (eNum[i] != '.')
+                    if (char.IsDigit(eNum[i]))
                     {
                         eNum[i] = '0';
                     }
@@ -868,8 +872,8 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
 
         /// <summary>
-        /// Reads the bound source through its public GetEnumerator by reflection. Entries whose
-        /// type lacks the value property or the name property are skipped.
+        /// Reads the bound source through its public GetEnumerator by reflection. Null entries and
+        /// entries whose type lacks the value property or the name property are skipped.
         /// </summary>
         void initDataSource(List<ChartData> cves,object _vDataSource)
         {
@@ -898,6 +902,10 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 {
                     dataType = it.Current.GetType();
                 }
+                else
+                {
+                    dataType = null;
+                }
                 if (dataType != null)
                 {
                     pi = dataType.GetProperty(_vValueMember);
@@ -923,6 +931,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
             {
                 maxValue = chartDatas[0].ItemValue;
                 minValue = chartDatas[0].ItemValue;
+            }
+            else
+            {
+                maxValue = null;
+                minValue = null;
             }
 
 
@@ -984,8 +997,9 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         private ViewType _viewType;
 
         /// <summary>
-        /// Builds entries from two grid columns given by index. The grid is read once, so later
-        /// edits to it are not shown until this is called again.
+        /// Builds entries from two grid columns given by index, leaving out the new-row
+        /// placeholder. The grid is read once, so later edits to it are not shown until this is
+        /// called again.
         /// </summary>
         public void SetDataSource(DataGridView dataGridView, int columnName,int columnValue)
         {
@@ -997,8 +1011,12 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
             for (int i = 0; i < dataGridView.Rows.Count; i++)
             {
+                if (dataGridView.Rows[i].IsNewRow)
+                {
+                    continue;
+                }
                 cd = new ChartData();
-                cd.ItemName = dataGridView.Rows[i].Cells[columnName].Value.ToString();
+                cd.ItemName = Convert.ToString(dataGridView.Rows[i].Cells[columnName].Value);
                 cd.ItemValue = dataGridView.Rows[i].Cells[columnValue].Value;
                 datas.Add(cd);
             }

@@ -199,7 +199,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
                     referPosF = new PointF(startPosF.X - width / 2, startPosF.Y - height - length);
                     break;
                 case "BottomFaceCenter":
-                    referPosF = new PointF(startPosF.X + length / 2 - splitWith / 2 - width / 2, startPosF.Y - length / 2 - height);
+                    referPosF = new PointF(startPosF.X - splitWith / 2 - width / 2, startPosF.Y - length / 2 - height);
                     break;
                 case "BottomFaaceTopCenter":
                     referPosF = new PointF(startPosF.X - width / 2 - splitWith, startPosF.Y - height);
@@ -209,7 +209,8 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             pdc.BackgroundBrush = topBackgroundBrush;
             // The faces are outlined with a width-0 pen in the border's brush. The visible edges
             // are redrawn with borderPen at the end.
-            pdc.BorderPen = new Pen(borderPen.Brush, 0);
+            Pen facePen = new Pen(borderPen.Brush, 0);
+            pdc.BorderPen = facePen;
             pdc.SplitWith = splitWith;
             pdc.Width = width;
             // The parallelogram's height is the bar's length, which is the depth of the top face.
@@ -220,7 +221,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             // pen 1 wide that is 0.5.
             rdc.SetStartPosF(new PointF(pt.X, pt.Y + borderPen.Width / 2));
             rdc.BackgroundBrush = frontBackgroundBrush;
-            rdc.BorderPen = new Pen(borderPen.Brush, 0);
+            rdc.BorderPen = facePen;
             rdc.Width = width;
             rdc.Height = height;
             // rdc's corners are read only after this call, because RectangleDC sets the point they
@@ -235,7 +236,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             pfs[2] = new PointF(pfs[1].X, pfs[1].Y + height);
             pfs[3] = rdc.GetDCPosFByName("BottomRight");
             gph.AddPolygon(pfs);
-            graphics.DrawPath(new Pen(borderPen.Brush, 0), gph);
+            graphics.DrawPath(facePen, gph);
             // The fill follows the outline, so it covers the outline's inner half.
             graphics.FillPath(rightBackgrountBrush, gph);
             // Edges are drawn last so they lie on top of all three fills.
@@ -250,6 +251,8 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             // has corners there.
             graphics.DrawLine(borderPen, pfs[1], pfs[2]);
             graphics.DrawLine(borderPen, pfs[2], pfs[3]);
+            gph.Dispose();
+            facePen.Dispose();
         }
         #endregion
 

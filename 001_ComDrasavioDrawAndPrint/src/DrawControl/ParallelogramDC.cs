@@ -90,6 +90,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             // The fill is painted after the outline, so it covers the inner half of the border
             // stroke.
             graphics.FillPath(backgroundBrush, gp);
+            gp.Dispose();
         }
 
         /// <summary>

@@ -123,7 +123,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
                     referPosF = startPosF;
                     break;
                 case "TopRight":
-                    referPosF = new PointF(startPosF.X + width, startPosF.Y);
+                    referPosF = new PointF(startPosF.X - width, startPosF.Y);
                     break;
                 case "TopCenter":
                     referPosF = new PointF(startPosF.X - width / 2, startPosF.Y);

@@ -295,6 +295,10 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             decimal mValue;
             while (ienu.MoveNext())
             {
+                if (ienu.Current == null)
+                {
+                    continue;
+                }
                 if (ienu.Current != null)
                 {
                     itemType = ienu.Current.GetType();
@@ -408,6 +412,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                         gp22.AddPolygon(arr2);
                         vGraphics.FillPath(cves[index].EBrush, gp22);
                         vGraphics.DrawLine(vBorderPen, arr2[1], arr2[2]);
+                        gp22.Dispose();
                         GraphicsPath gp23 = new GraphicsPath();
 
                         arr2[0] = points[0];
@@ -417,8 +422,9 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                         gp23.AddPolygon(arr2);
                         vGraphics.FillPath(cves[index].EBrush, gp23);
                         vGraphics.DrawLine(vBorderPen, arr2[0], arr2[3]);
+                        gp23.Dispose();
                     }
-                    else if (finAngle > 0 && finAngle < 180 && loutAngle > 180 && loutAngle < 360)
+                    else if (finAngle > 0 && finAngle < 180 && loutAngle > 180 && loutAngle <= 360)
                     {
                         // The slice starts in the front half and ends in the back, so its wall
                         // runs from the start point to the left end (pointl, with pointt on the
@@ -442,6 +448,8 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                         gp22.AddPolygon(arr);
                         vGraphics.FillPath(cves[index].EBrush, gp22);
                         vGraphics.DrawLine(vBorderPen, arr[1], arr[2]);
+                        gp21.Dispose();
+                        gp22.Dispose();
                     }
                     else if ((finAngle >= -180 && finAngle <= 0) && (loutAngle >= 180 && loutAngle <= 360))
                     {
@@ -458,6 +466,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                         vGraphics.FillPath(cves[index].EBrush, gp21);
                         vGraphics.DrawLine(vBorderPen, pointb, pointr);
                         vGraphics.DrawLine(vBorderPen, pointl, pointt);
+                        gp21.Dispose();
                     }
                     else if (finAngle >= 0 && loutAngle <= 180)
                     {
@@ -468,6 +477,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                         gp21.AddPolygon(points);
                         vGraphics.FillPath(cves[index].EBrush, gp21);
                         vGraphics.DrawLine(vBorderPen, points[0], points[3]);
+                        gp21.Dispose();
                     }
                 }
                 #endregion
@@ -525,6 +535,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     {
                         line.Draw();
                     }
+                    fuckPen.Dispose();
 
                     LabelV2DC text = new LabelV2DC();
                     // The label sits at the line's end point even when IsShowArrow is false and
@@ -545,6 +556,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     text.IsBorderVisible = false;
                     text.SetGraphics(vGraphics);
                     text.Draw();
+                    text.TextFont.Dispose();
                     #endregion
                 }
                 #endregion
@@ -577,10 +589,12 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     tw.Write(cves[i].DisplayMember);
                     tw.ChangeLine();
                 }
+                tw.Font.Dispose();
+                tw.Pen.Dispose();
                 #endregion
-            }
 
-            vGraphics.Flush();
+                vGraphics.Flush();
+            }
         }
 
         public Graphics ViewGraphics
@@ -761,6 +775,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             this.vDataSource = dataSource.DataSource;
             this.vDisplayMember = displayMember;
             this.vValueMember = valueMember;
+            this.isDataSourceChange = true;
         }
 
         #endregion
