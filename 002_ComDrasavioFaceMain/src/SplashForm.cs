@@ -261,6 +261,7 @@ namespace Com.Drasavio.Face.Main
                 BugLogOperator.AddLog(ex, DateTime.Now);
                 SubFaceTools.DispErrorInfo(ex.Message);
                 fm.Invoke(fm.cform);
+                return;
             }
 
             //【初始化登录窗体 FmLogin】
@@ -303,6 +304,11 @@ namespace Com.Drasavio.Face.Main
             Thread.Sleep(1000);
             fm.Invoke(fm.SlableValue, "正在启动 .");
             this.TestConnection(fm);
+            // A failed connection has closed the splash, and the start ends there.
+            if (fm.IsDisposed)
+            {
+                return;
+            }
 
             Thread.Sleep(1000);
             fm.Invoke(fm.SlableValue, "正在启动 ..");
@@ -344,6 +350,7 @@ namespace Com.Drasavio.Face.Main
                 BugLogOperator.AddLog(ex, DateTime.Now);
                 SubFaceTools.DispErrorInfo(ex.Message);
                 fm.Invoke(fm.cform);
+                return;
             }
 
             // A saved user sets isSavePwd and opens the main window. Without one, isFirstLogin is

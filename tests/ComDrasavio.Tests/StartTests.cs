@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using Com.Drasavio.Face.Main;
 using Com.Drasavio.Service;
 using Com.Drasavio.Tools;
 using Xunit;
@@ -26,6 +28,17 @@ namespace ComDrasavio.Tests
             Assert.True(ExceptionTool.IsConnectException(ex));
             Assert.True(ExceptionTool.IsConnectException(new Exception("outer", ex)));
             Assert.False(ExceptionTool.IsConnectException(new InvalidOperationException("other")));
+        }
+
+        [Fact]
+        public void AnUnreachableDatabaseClosesTheSplashAndEndsTheStart()
+        {
+            DatabaseService.DbFile = Path.Combine(dir, "missing", "x.db");
+            SplashForm splash = new SplashForm();
+            Assert.NotEqual(IntPtr.Zero, splash.Handle);
+            MethodInfo doInit = typeof(SplashForm).GetMethod("DoInit", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal(new[] { "警告提示:连接不到数据库，系统将退出！" }, Dialogs.Run(() => doInit.Invoke(splash, new object[] { splash })));
+            Assert.True(splash.IsDisposed);
         }
 
         [Fact]

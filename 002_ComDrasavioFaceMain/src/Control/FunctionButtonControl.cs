@@ -100,11 +100,12 @@ namespace Com.Drasavio.Face.Main.Control
             set
             {
                 dispText = value;
-                // Draws the new caption over whatever is already on screen. It is positioned
-                // through DispTextLeft, which measures the new text.
+                // Draws the new caption at once, positioned through DispTextLeft, which measures the
+                // new text; the repaint then clears the old caption.
                 Graphics g = CreateGraphics();
                 g.DrawString(dispText, dispTextFont, dispTextBrush, new PointF(this.DispTextLeft, this.dispTextTop));
                 g.Dispose();
+                this.Invalidate();
             }
         }
 
@@ -123,7 +124,7 @@ namespace Com.Drasavio.Face.Main.Control
                                           {
                                               case FBCType.Middle:
                                                   this.dispImageLeft = 46;
-                                                  this.enterImage = Resources.button_bg_3;
+                                                  this.enterImage = Resources.button_bg_4;
                                                   this.leaveImage = Resources.button_bg_3;
                                                   this.Size = new Size(122,79);
                                                   break;
@@ -223,11 +224,15 @@ namespace Com.Drasavio.Face.Main.Control
         {
             // Hover redraws straight onto the screen outside a Paint cycle. The next Paint draws
             // leaveImage again.
-            this.DrawPaint(this.enterImage, this.CreateGraphics());
+            Graphics g = this.CreateGraphics();
+            this.DrawPaint(this.enterImage, g);
+            g.Dispose();
         }
         private void FunctionButtonControl_MouseLeave(object sender, EventArgs e)
         {
-            this.DrawPaint(this.leaveImage, this.CreateGraphics());
+            Graphics g = this.CreateGraphics();
+            this.DrawPaint(this.leaveImage, g);
+            g.Dispose();
         }
         private void DrawPaint(Image backImage, Graphics g)
         {
@@ -276,6 +281,8 @@ namespace Com.Drasavio.Face.Main.Control
                 g1.DrawImage(destImage, new Rectangle(0, 0, destImage.Width, destImage.Height), 0, 0, destImage.Width, destImage.Height, GraphicsUnit.Pixel, imgAtt);
                 g1.Dispose();
                 g.DrawImage(destImage, new Point(this.dispImageLeft, this.dispImageTop));
+                imgAtt.Dispose();
+                destImage.Dispose();
              }
             }
             GC.Collect();

@@ -21,13 +21,23 @@ namespace Com.Drasavio.Face.Main.Control
         void HrLinkLabel_MouseLeave(object sender, EventArgs e)
         {
             // Must match the constructor's font.
+            Font old = this.Font;
             this.Font = new Font("宋体", 9);
+            if (this.Font != old)
+            {
+                old.Dispose();
+            }
         }
 
         void HrLinkLabel_MouseEnter(object sender, EventArgs e)
         {
             // Bold text is wider; with AutoSize off the label keeps its size.
+            Font old = this.Font;
             this.Font = new Font("宋体", 9, FontStyle.Bold);
+            if (this.Font != old)
+            {
+                old.Dispose();
+            }
 
         }
 

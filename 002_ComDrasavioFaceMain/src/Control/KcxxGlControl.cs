@@ -66,6 +66,7 @@ namespace Com.Drasavio.Face.Main.Control
             // showing anything.
             if (frm.IsCheck)
                 frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -79,6 +80,7 @@ namespace Com.Drasavio.Face.Main.Control
             // Same IsCheck gate as count entry: no dialog unless it is true.
             if (frm.IsCheck)
                 frm.ShowDialog();
+            frm.Dispose();
 
         }
 
@@ -188,6 +190,7 @@ namespace Com.Drasavio.Face.Main.Control
             // Finished-goods count entry uses the same IsCheck gate as the raw-material one.
             if (frm.IsCheck)
                 frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -201,6 +204,7 @@ namespace Com.Drasavio.Face.Main.Control
             // The dialog opens only when IsCheck is true.
             if (frm.IsCheck)
                 frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
