@@ -30,7 +30,7 @@ namespace Com.Drasavio.DrawAndPrint
             // Copies binding, margins and intros from another view. Title and TitleFont are copied
             // only when non-null, so otherwise the chart keeps its own.
             bChart=new BarChart(csize,bct);
-            bChart.DataSouce = iv.DataSoure;
+            bChart.DataSource = iv.DataSource;
             bChart.ValueMember = iv.ValueMember;
             bChart.NameMember = iv.DisplayMember;
             
@@ -47,25 +47,25 @@ namespace Com.Drasavio.DrawAndPrint
             bChart.RightTextWidth = iv.VRight;
             bChart.LeftTextWidth = iv.VLeft;
             bChart.BottomTextHeight = iv.VBottom;
-            bChart.NameIntro = iv.DisplayIndro;
-            bChart.ValueIntro = iv.ValueIndro;
+            bChart.NameIntro = iv.DisplayIntro;
+            bChart.ValueIntro = iv.ValueIntro;
             
             
 
             
         }
 
-        public object DataSoure
+        public object DataSource
         {
             set
             {
 
-                bChart.DataSouce = value;
+                bChart.DataSource = value;
 
             }
             get
             {
-                return bChart.DataSouce;
+                return bChart.DataSource;
             }
         }
 
@@ -183,7 +183,7 @@ namespace Com.Drasavio.DrawAndPrint
         public void SetDataSource(DataGridView dataSource, string displayMember, string valueMember)
         {
              // Binds to the grid's DataSource object, not to the grid itself.
-             bChart.DataSouce = dataSource.DataSource;
+             bChart.DataSource = dataSource.DataSource;
             bChart.ValueMember = valueMember;
             bChart.NameMember = displayMember;
         }
@@ -235,7 +235,7 @@ namespace Com.Drasavio.DrawAndPrint
         }
         
         #region SetLinBarChart 条形图简介
-        public string DisplayIndro
+        public string DisplayIntro
         {
             set
             {
@@ -247,7 +247,7 @@ namespace Com.Drasavio.DrawAndPrint
             }
         }
 
-        public string ValueIndro
+        public string ValueIntro
         {
             set
             {
@@ -277,10 +277,10 @@ namespace Com.Drasavio.DrawAndPrint
                 // their old ratio. Width 400, left 30, right 10, main 320: 80 remains, giving left
                 // 60 and right 20. With both margins 0 the ratios are NaN.
                 float horizonTmp=bChart.LeftTextWidth+bChart.RightTextWidth;
-                float leftFormerId=bChart.LeftTextWidth/horizonTmp;
-                float rightFormerId=bChart.RightTextWidth/horizonTmp;
-                bChart.LeftTextWidth=(bChart.Width-value)*leftFormerId;
-                bChart.RightTextWidth=(bChart.Width-value)*rightFormerId;
+                float leftFormerRatio=bChart.LeftTextWidth/horizonTmp;
+                float rightFormerRatio=bChart.RightTextWidth/horizonTmp;
+                bChart.LeftTextWidth=(bChart.Width-value)*leftFormerRatio;
+                bChart.RightTextWidth=(bChart.Width-value)*rightFormerRatio;
                 
             }
             get
@@ -296,11 +296,11 @@ namespace Com.Drasavio.DrawAndPrint
             {
                 // Same as MainWidth, vertically: height 300, top 20, bottom 20, main 200 gives top
                 // 50 and bottom 50.
-                float vetticalTmp=bChart.TopTextHeight+bChart.BottomTextHeight;
-                float topFormerId=bChart.TopTextHeight/vetticalTmp;
-                float bottomFormerId=bChart.BottomTextHeight/vetticalTmp;
-                bChart.TopTextHeight=(bChart.Height-value)*topFormerId;
-                bChart.BottomTextHeight=(bChart.Height-value)*bottomFormerId;
+                float verticalTmp=bChart.TopTextHeight+bChart.BottomTextHeight;
+                float topFormerRatio=bChart.TopTextHeight/verticalTmp;
+                float bottomFormerRatio=bChart.BottomTextHeight/verticalTmp;
+                bChart.TopTextHeight=(bChart.Height-value)*topFormerRatio;
+                bChart.BottomTextHeight=(bChart.Height-value)*bottomFormerRatio;
                 
             }
             get{return bChart.Height-bChart.TopTextHeight-bChart.BottomTextHeight;}

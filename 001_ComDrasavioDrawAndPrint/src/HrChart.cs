@@ -127,7 +127,7 @@ namespace Com.Drasavio.DrawAndPrint
                 this.Iv.VBottom = value;
             }
         }
-        private void CakeViewCt_Load(object sender, EventArgs e)
+        private void HrChart_Load(object sender, EventArgs e)
         {
 
         }
@@ -136,7 +136,7 @@ namespace Com.Drasavio.DrawAndPrint
         /// The graphics must be handed over before ShowView, because the view draws onto whatever
         /// ViewGraphics holds.
         /// </summary>
-        private void CakeViewCt_Paint(object sender, PaintEventArgs e)
+        private void HrChart_Paint(object sender, PaintEventArgs e)
         {
             this.Iv.ViewGraphics = e.Graphics;
             this.iv.ShowView();
@@ -149,7 +149,7 @@ namespace Com.Drasavio.DrawAndPrint
             this.Iv.ViewHeight = this.Height;
             this.Invalidate();
         }
-        public void UpIndro(int count)
+        public void UpIntro(int count)
         {
             // These only act on a CakeView. For any other view they do nothing.
             if (this.Iv is ViewImp.CakeView)
@@ -157,11 +157,11 @@ namespace Com.Drasavio.DrawAndPrint
                 ((ViewImp.CakeView)this.Iv).UpIntro(count);
             }
         }
-        public void DownIndro(int count)
+        public void DownIntro(int count)
         {
             if (this.Iv is ViewImp.CakeView)
             {
-                ((ViewImp.CakeView)this.Iv).DownIndro(count);
+                ((ViewImp.CakeView)this.Iv).DownIntro(count);
             }
         }
         public float VTop
@@ -169,10 +169,10 @@ namespace Com.Drasavio.DrawAndPrint
             get { return this.Iv.VTop; }
             set { this.Iv.VTop = value; }
         }
-        public object DataSoure
+        public object DataSource
         {
-            get { return this.Iv.DataSoure; }
-            set { this.Iv.DataSoure = value; }
+            get { return this.Iv.DataSource; }
+            set { this.Iv.DataSource = value; }
         }
         public string ValueMember { get { return this.Iv.ValueMember; } set { this.Iv.ValueMember = value; } }
         public string DisplayMember { get { return this.Iv.DisplayMember; } set { this.Iv.DisplayMember = value; } }
@@ -281,7 +281,7 @@ namespace Com.Drasavio.DrawAndPrint
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "HrChart";
             this.Size = new System.Drawing.Size(600, 474);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.CakeViewCt_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.HrChart_Paint);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.HrChart_MouseMove);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.HrChart_KeyUp);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HrChart_KeyDown);
@@ -327,16 +327,16 @@ namespace Com.Drasavio.DrawAndPrint
                 case DrawAndPrint.MoveType.UpAndDownCake:
                     if (e.Button == MouseButtons.Left)
                     {
-                        // Dragging down by more than 7 px in one move calls UpIndro(2). Dragging
-                        // up calls DownIndro(2).
+                        // Dragging down by more than 7 px in one move calls UpIntro(2). Dragging
+                        // up calls DownIntro(2).
                         if (e.Location.Y - prePos.Y > 7)
                         {
-                            this.UpIndro(2);
+                            this.UpIntro(2);
                             Invalidate();
                         }
                         else if (e.Location.Y - prePos.Y < -7)
                         {
-                            this.DownIndro(2);
+                            this.DownIntro(2);
                             Invalidate();
                         }
                     }
@@ -392,8 +392,8 @@ namespace Com.Drasavio.DrawAndPrint
             // measures from the last hover position.
             prePos = e.Location;
         }
-        public string DisplayIndro { get { return this.iv.DisplayIndro; } set { this.iv.DisplayIndro = value; } }
-        public string ValueIndro { get { return this.iv.ValueIndro; } set { this.iv.ValueIndro = value; } }
+        public string DisplayIntro { get { return this.iv.DisplayIntro; } set { this.iv.DisplayIntro = value; } }
+        public string ValueIntro { get { return this.iv.ValueIntro; } set { this.iv.ValueIntro = value; } }
         public MoveType MoveType
         {
             get

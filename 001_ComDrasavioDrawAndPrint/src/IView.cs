@@ -12,11 +12,11 @@ namespace Com.Drasavio.DrawAndPrint
 
     public interface IView
     {
-        object DataSoure { get; set; }
+        object DataSource { get; set; }
         string ValueMember { get; set; }
         string DisplayMember { get; set; }
-        string DisplayIndro { get; set; }
-        string ValueIndro { get; set; }
+        string DisplayIntro { get; set; }
+        string ValueIntro { get; set; }
         void ShowView();
 
         /// <summary>

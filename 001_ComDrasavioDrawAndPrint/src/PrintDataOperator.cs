@@ -12,7 +12,7 @@ namespace Com.Drasavio.DrawAndPrint
     public class PrintDataOperator : IDataPrint
     {
         //标志当前打印的是否为每一页的第一行
-        private bool isPageFristRow=true;
+        private bool isPageFirstRow=true;
         //标志打印每一页的起始列的下标
         private int firstColumnIndex=-10;
 
@@ -285,7 +285,7 @@ namespace Com.Drasavio.DrawAndPrint
                        // The next page's first row always prints merged values in full, because
                        // line erasing and text skipping in DrawDataGridViewCell are off while this
                        // is true.
-                       isPageFristRow=true;
+                       isPageFirstRow=true;
                      
                        // Ends this page; the next PrintPage call resumes from
                        // PrintTools.curRowIndex and curColumnIndex. While column blocks remain,
@@ -300,7 +300,7 @@ namespace Com.Drasavio.DrawAndPrint
                     pageRowIndex++;
                     if(pageRowIndex!=0)
                     {
-                        isPageFristRow=false;
+                        isPageFirstRow=false;
                     }
                 }
             
@@ -368,7 +368,6 @@ namespace Com.Drasavio.DrawAndPrint
         
             int dgvColumnWith=(int)PrintTools.dgvColumnWith[columnIndex];
             using(Brush gridBrush =new SolidBrush(dgv.GridColor))
-                using(Brush backColorBrush =new SolidBrush(dgv.DefaultCellStyle.BackColor))
             using(Pen gridLinePen =new Pen(gridBrush))
             using(Pen whiteLinePen =new Pen(Color.White, 3f))
             {               
@@ -395,7 +394,7 @@ namespace Com.Drasavio.DrawAndPrint
                 
              
                 //合并列的操作
-                if(PrintTools.isMergerCell!=null&&(bool)PrintTools.isMergerCell[columnIndex]&&!isPageFristRow)
+                if(PrintTools.isMergerCell!=null&&(bool)PrintTools.isMergerCell[columnIndex]&&!isPageFirstRow)
                     {
                         // A merged column continues the previous row only when both this column's
                         // value and the primary column's value match it. An empty value compares
@@ -410,9 +409,9 @@ namespace Com.Drasavio.DrawAndPrint
                             {
                                  //清除上行与本行的交界线
                                 gh.DrawLine(whiteLinePen,
-                                    float.Parse(PrintTools.curX.ToString())+ 0.5f,
+                                    PrintTools.curX+ 0.5f,
                                     PrintTools.curY,
-                                    float.Parse(PrintTools.curX.ToString())-0.5f + dgvColumnWith,
+                                    PrintTools.curX-0.5f + dgvColumnWith,
                                     PrintTools.curY);
                             }
                             
@@ -424,9 +423,9 @@ namespace Com.Drasavio.DrawAndPrint
                         {
                             //清除上行与本行的交界线
                             gh.DrawLine(whiteLinePen,
-                                    float.Parse(PrintTools.curX.ToString())+ 0.5f,
+                                    PrintTools.curX+ 0.5f,
                                     PrintTools.curY,
-                                    float.Parse(PrintTools.curX.ToString())-0.5f + dgvColumnWith,
+                                    PrintTools.curX-0.5f + dgvColumnWith,
                                     PrintTools.curY);
                         }
                         if(cell.Value!=null)
@@ -486,12 +485,9 @@ namespace Com.Drasavio.DrawAndPrint
            int startX= PrintTools.curX;
            
            using(Brush gridBrush =new SolidBrush(dgv.GridColor))
-           using(Brush backColorBrush =new SolidBrush(dgv.DefaultCellStyle.BackColor))
            using(Pen gridLinePen =new Pen(gridBrush))
            {
                
-               int colunms=dgv.Columns.Count;
-
                // Covers the same column block as the data rows, so header and data columns line
                // up.
                for(int columnIndex=PrintTools.curColumnIndex;columnIndex<PrintTools.pageColumnCount[columnPageIndex];columnIndex++)

@@ -187,8 +187,8 @@ namespace Com.Drasavio.DrawAndPrint
         /// <summary>
         /// 计算每页显示的数据应该是多少行
         /// </summary>
-        /// <param name="spareWith">去除页眉、页脚后的打印区域宽度 </param>
-        public static void CalculateRowCount(int spareWith)
+        /// <param name="spareHeight">去除页眉、页脚后的打印区域高度 </param>
+        public static void CalculateRowCount(int spareHeight)
         {
             // Avoids dividing by zero before a row height is set. pageRowCount and allPageNumber
             // keep their previous values.
@@ -197,7 +197,7 @@ namespace Com.Drasavio.DrawAndPrint
                 return;
             }
             //计算每一页可以容纳的行数（去除标尺所在的高度（即dgvColumnHeaderHeight））
-            pageRowCount = (spareWith - dgvColumnHeaderHeight) / rowHeight;
+            pageRowCount = (spareHeight - dgvColumnHeaderHeight) / rowHeight;
 
             // Ceiling division: 100 rows at 35 per page gives 3 pages, and zero rows gives 0
             // pages.

@@ -25,7 +25,7 @@ namespace HrChartExample
 
             Form form = new Form { Text = "HrChart", Width = 820, Height = 640 };
             HrChart chart = new HrChart { Dock = DockStyle.Fill };
-            chart.DataSoure = students;
+            chart.DataSource = students;
             chart.DisplayMember = "Name";
             chart.ValueMember = "TestCount";
             chart.Title = "考试次数";

@@ -22,7 +22,7 @@ namespace ComDrasavio.Tests
 
         static Bitmap Draw(IView view, object source)
         {
-            view.DataSoure = source;
+            view.DataSource = source;
             view.DisplayMember = "Name";
             view.ValueMember = "TestCount";
             Bitmap bmp = new Bitmap(600, 474);

@@ -128,10 +128,10 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         /// <summary>
         /// 获取或设置每次显示的Data的数目
         /// </summary>
-        public int PerDispalyCount
+        public int PerDisplayCount
         {
-            get { return perDispalyCount; }
-            set { perDispalyCount = value; }
+            get { return perDisplayCount; }
+            set { perDisplayCount = value; }
         }
 
         /// <summary>
@@ -241,7 +241,6 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         #endregion
 
         #region FieldAndPrimateProp
-        #region FieldAndPrimateProp
         private string title;
         private string valueIntro;
         private string nameIntro;
@@ -253,7 +252,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         private  object maxValue;
         private  object minValue;
 
-        private object _vDataSouce;
+        private object _vDataSource;
         BarChartType chartType;
 
         // For Experi。
@@ -286,7 +285,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         /// ChartDatas are skipped during drawing.
         /// </summary>
         int curDataIndex=0;
-        int perDispalyCount=5;
+        int perDisplayCount=5;
 
         float bottomTextHeight;
 
@@ -330,7 +329,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
             mainArea = new HollowBarDC();
             mainArea.AfterBackgroundBrush = Brushes.Transparent;
             mainArea.LeftBackgroundBrush = Brushes.LightBlue;
-            mainArea.BottomBackgrountBrush = Brushes.LightBlue;
+            mainArea.BottomBackgroundBrush = Brushes.LightBlue;
             mainArea.BorderPen = new Pen(Brushes.Green, 1f);
 
             mainArea.Width = mainWidth;
@@ -359,7 +358,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
             bottomTextArea = new LabelV2DC();
             bottomTextArea.Width = leftTextWidth +mainWidth ;
             // The bottom area takes whatever height is left under the title and main area.
-            bottomTextArea.Height =Convert.ToSingle(cSize.Height- topTextHeight- mainArea.Height);
+            bottomTextArea.Height = cSize.Height - topTextHeight - mainArea.Height;
             bottomTextArea.BackgroundBrush = Brushes.Transparent;
 
             leftTextArea = new LabelV2DC();
@@ -391,19 +390,19 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
         public override void Draw()
         {
-            // Draws nothing until graphics, DataSouce, ValueMember and NameMember are all set. The
-            // SetDataSource overloads do not set DataSouce, so it is needed here as well.
-            if (graphics != null && _vDataSouce != null && _vValueMember!=null && _vNameMember!=null)
+            // Draws nothing until graphics, DataSource, ValueMember and NameMember are all set. The
+            // SetDataSource overloads do not set DataSource, so it is needed here as well.
+            if (graphics != null && _vDataSource != null && _vValueMember!=null && _vNameMember!=null)
             {
                 
                 
 
-                // The bound source is read again only after DataSouce, NameMember or ValueMember
+                // The bound source is read again only after DataSource, NameMember or ValueMember
                 // has changed, because each of those setters raises this flag.
-                if (isDataSouceChange)
+                if (isDataSourceChange)
                 {
-                    initDataSource(chartDatas,_vDataSouce);
-                    isDataSouceChange = false;
+                    initDataSource(chartDatas,_vDataSource);
+                    isDataSourceChange = false;
                 }
 
                 // The layout is recomputed from the current Width, Height and text sizes so that
@@ -411,9 +410,9 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 mainHeight = height - topTextHeight - bottomTextHeight;
                 mainWidth = width - leftTextWidth - rightTextWidth;
                 // The page size is recomputed on every draw, so a value set through
-                // PerDispalyCount does not last. Convert.ToInt32 rounds halves to even, so a main
+                // PerDisplayCount does not last. Convert.ToInt32 rounds halves to even, so a main
                 // width of 500 / 40 = 12.5 gives 12.
-                perDispalyCount = Convert.ToInt32(mainWidth / xAxis.BigScaleDistance);
+                perDisplayCount = Convert.ToInt32(mainWidth / xAxis.BigScaleDistance);
                 float vAxisMargin = 20;
 
                 // For example, a main height of 400 with a distance of 40 gives 10 big scales. At
@@ -475,8 +474,6 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                     singleValueLength = yAxis.BigScaleDistance / Convert.ToSingle(perBigScaleValue);
                     depY = -Convert.ToSingle(bottomValue) * singleValueLength;
                 }
-                float t = (Convert.ToSingle(maxValue) - Convert.ToSingle(minValue)) / ((bigScaleCount) - 1);
-
                 for (int i = 0; i < chartDatas.Count; i++)
                 {
                     // The length is always the absolute value. The sign is handled by where each
@@ -568,13 +565,13 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                     // entry lands on the next scale.
                     xAxis.AbsViews.Add(null);
                     xAxis.Departures.Add(0);
-                    for (int i = curDataIndex; i < curDataIndex + perDispalyCount; i++)
+                    for (int i = curDataIndex; i < curDataIndex + perDisplayCount; i++)
                     {
                         if (i < chartDatas.Count)
                         {
                             BarDC bar = new BarDC();
                             bar.FrontBackgroundBrush = chartDatas[i].EBrush;
-                            bar.RightBackgrountBrush = chartDatas[i].EBrush;
+                            bar.RightBackgroundBrush = chartDatas[i].EBrush;
                             bar.TopBackgroundBrush = chartDatas[i].EBrush;
 
                             // Values of zero or less use the top-face anchor, so the bar extends
@@ -608,7 +605,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 {
                     xAxis.AbsViews.Add(null);
                     xAxis.Departures.Add(0);
-                    for (int i = curDataIndex; i < curDataIndex + perDispalyCount; i++)
+                    for (int i = curDataIndex; i < curDataIndex + perDisplayCount; i++)
                     {
                         if (i < chartDatas.Count)
                         {
@@ -621,11 +618,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                             // values and above it otherwise.
                             if (Convert.ToSingle(chartDatas[i].ItemValue) < 0)
                             {
-                                xAxis.Departures.Add(Convert.ToSingle(depY) - Convert.ToSingle(chartDatas[i].ItemLength));
+                                xAxis.Departures.Add(depY - chartDatas[i].ItemLength);
                             }
                             else
                             {
-                                xAxis.Departures.Add(Convert.ToSingle(chartDatas[i].ItemLength) + depY);
+                                xAxis.Departures.Add(chartDatas[i].ItemLength + depY);
 
                             }
 
@@ -636,7 +633,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                     // i starts at 1 to skip the leading null. Segment i joins point i to point i +
                     // 1 and takes the colour of entry j. The loop stops one short of the last
                     // point because each segment needs a next point.
-                    for (int i = 1, j = curDataIndex; i < xAxis.AbsViews.Count - 1 && j < curDataIndex + perDispalyCount; i++, j++)
+                    for (int i = 1, j = curDataIndex; i < xAxis.AbsViews.Count - 1 && j < curDataIndex + perDisplayCount; i++, j++)
                     {
                         using (Pen segmentPen = new Pen(chartDatas[j].EBrush, 1f))
                         {
@@ -650,7 +647,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 //绘制份数值线(虚线)
                 xAxis.AbsViews.Add(null);
                 xAxis.Departures.Add(0);
-                for (int i = curDataIndex; i < curDataIndex + perDispalyCount; i++)
+                for (int i = curDataIndex; i < curDataIndex + perDisplayCount; i++)
                 {
                     if (i < chartDatas.Count)
                     {
@@ -666,11 +663,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                         // vAxisMargin up toward the value label.
                         if (Convert.ToSingle(chartDatas[i].ItemValue) <= 0)
                         {
-                            xAxis.Departures.Add(Convert.ToSingle(depY));
+                            xAxis.Departures.Add(depY);
                         }
                         else
                         {
-                            xAxis.Departures.Add(Convert.ToSingle(chartDatas[i].ItemLength) + depY);
+                            xAxis.Departures.Add(chartDatas[i].ItemLength + depY);
                         }
                         xAxis.AbsViews.Add(line);
                     }
@@ -683,7 +680,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
                 xAxis.AbsViews.Add(null);
                 xAxis.Departures.Add(0);
-                for (int i = curDataIndex; i < curDataIndex + perDispalyCount; i++)
+                for (int i = curDataIndex; i < curDataIndex + perDisplayCount; i++)
                 {
                     if (i < chartDatas.Count)
                     {
@@ -712,11 +709,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                         if (Convert.ToSingle(chartDatas[i].ItemValue) <= 0)
                         {
                             
-                            xAxis.Departures.Add(Convert.ToSingle(vAxisMargin) + depY);
+                            xAxis.Departures.Add(vAxisMargin + depY);
                         }
                         else
                         {
-                            xAxis.Departures.Add(Convert.ToSingle(chartDatas[i].ItemLength + vAxisMargin) + depY);
+                            xAxis.Departures.Add(chartDatas[i].ItemLength + vAxisMargin + depY);
                         }
                         xAxis.AbsViews.Add(label);
                     }
@@ -731,7 +728,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
                 xAxis.AbsViews.Add(null);
                 if (chartDatas != null)
                 {
-                    for (int i = curDataIndex; i < curDataIndex + perDispalyCount; i++)
+                    for (int i = curDataIndex; i < curDataIndex + perDisplayCount; i++)
                     {
                         if (i < chartDatas.Count)
                         {
@@ -821,9 +818,9 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         /// "1.0". The decimal separator is kept as the current culture writes it. Every branch in
         /// Draw passes a value of zero or more, so the first character is always a digit.
         /// </summary>
-        private object GetMoreNum(object fomerNum)
+        private object GetMoreNum(object formerNum)
         {
-            string num = fomerNum.ToString();
+            string num = formerNum.ToString();
             char[] eNum = num.ToCharArray();
             
             StringBuilder sb = new StringBuilder();
@@ -868,7 +865,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
 
         private string _vNameMember;
 
-        private bool isDataSouceChange = false;
+        private bool isDataSourceChange = false;
 
 
         /// <summary>
@@ -878,8 +875,6 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         void initDataSource(List<ChartData> cves,object _vDataSource)
         {
             Type sourceType = _vDataSource.GetType();
-            MemberInfo[] infoss = sourceType.GetMembers();
-
             MethodInfo enumerator = sourceType.GetMethod("GetEnumerator");
             cves.Clear();
             IEnumerator it = (IEnumerator)enumerator.Invoke(_vDataSource, BindingFlags.InvokeMethod, null, null, null);
@@ -957,11 +952,11 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         /// <summary>
         /// 获得或设置绑定的数据源
         /// </summary>
-        public object DataSouce
+        public object DataSource
         {
-            get { return _vDataSouce; }
+            get { return _vDataSource; }
             // Setting the source only marks it changed, and the data is loaded on the next Draw.
-            set { _vDataSouce = value;isDataSouceChange = true;}
+            set { _vDataSource = value;isDataSourceChange = true;}
         }
 
         /// <summary>
@@ -970,7 +965,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         public string NameMember
         {
             get { return _vNameMember; }
-            set { _vNameMember = value;isDataSouceChange = true;}
+            set { _vNameMember = value;isDataSourceChange = true;}
         }
 
         /// <summary>
@@ -979,7 +974,7 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         public string ValueMember
         {
             get { return _vValueMember; }
-            set { _vValueMember = value;isDataSouceChange = true;}
+            set { _vValueMember = value;isDataSourceChange = true;}
         }
 
 
@@ -1114,5 +1109,4 @@ namespace Com.Drasavio.DrawAndPrint.Chart
         #endregion
 
     }
-    #endregion
 }

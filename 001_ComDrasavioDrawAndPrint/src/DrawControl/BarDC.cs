@@ -45,7 +45,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
         /**
          * 右面填充对象
          * */
-        private Brush rightBackgrountBrush;
+        private Brush rightBackgroundBrush;
         /**
          * 顶面与线对齐偏移
          * */
@@ -65,7 +65,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
         #region IView 成员
         /**
          * 设置或获取绘制视图坐标的起点文本描述
-         * 可选值：TopFaceLeft,TopFaceBottomCenter,BottomFaceBottomCenter,BottomFaceCenter,BottomFaaceTopCenter
+         * 可选值：TopFaceLeft,TopFaceBottomCenter,BottomFaceBottomCenter,BottomFaceCenter,BottomFaceTopCenter
          * */
         private string startPosFPositionName;
 
@@ -123,10 +123,10 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
         /**
          * 获取或设置右面背景对象
          * */
-        public Brush RightBackgrountBrush
+        public Brush RightBackgroundBrush
         {
-            get { return rightBackgrountBrush; }
-            set { rightBackgrountBrush = value; }
+            get { return rightBackgroundBrush; }
+            set { rightBackgroundBrush = value; }
         }
         /**
          * 获取或设置顶面偏移
@@ -157,7 +157,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             #region 设置填充对象
             topBackgroundBrush = Brushes.Gray;
             frontBackgroundBrush = Brushes.Gray;
-            rightBackgrountBrush = Brushes.Gray;
+            rightBackgroundBrush = Brushes.Gray;
             #endregion
             #region 设置各面位置对象
             splitWith = 20;
@@ -201,7 +201,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
                 case "BottomFaceCenter":
                     referPosF = new PointF(startPosF.X - splitWith / 2 - width / 2, startPosF.Y - length / 2 - height);
                     break;
-                case "BottomFaaceTopCenter":
+                case "BottomFaceTopCenter":
                     referPosF = new PointF(startPosF.X - width / 2 - splitWith, startPosF.Y - height);
                     break;
             }
@@ -238,7 +238,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             gph.AddPolygon(pfs);
             graphics.DrawPath(facePen, gph);
             // The fill follows the outline, so it covers the outline's inner half.
-            graphics.FillPath(rightBackgrountBrush, gph);
+            graphics.FillPath(rightBackgroundBrush, gph);
             // Edges are drawn last so they lie on top of all three fills.
             graphics.DrawLine(borderPen, pdc.GetDCPosFByName("ParalTopLeft"), pdc.GetDCPosFByName("ParalTopRight"));
             graphics.DrawLine(borderPen, pdc.GetDCPosFByName("ParalTopLeft"), pdc.GetDCPosFByName("ParalBottomLeft"));
@@ -263,7 +263,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
 
         /**
          * 设定绘制视图坐标的起点文本描述
-         * 可选择值为：TopFaceLeft,TopFaceBottomCenter,BottomFaceBottomCenter,BottomFaceCenter,BottomFaaceTopCenter
+         * 可选择值为：TopFaceLeft,TopFaceBottomCenter,BottomFaceBottomCenter,BottomFaceCenter,BottomFaceTopCenter
          * */
         public void SetStartPosFPosition(String startPosFPositionName)
         {

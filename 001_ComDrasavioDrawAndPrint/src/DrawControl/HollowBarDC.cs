@@ -24,7 +24,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
         private Pen borderPen;
         private Brush afterBackgroundBrush;
         private Brush leftBackgroundBrush;
-        private Brush bottomBackgrountBrush;
+        private Brush bottomBackgroundBrush;
         /**
          * 可选值：BottomFaceBottomLeft(底面前边的左端)
          * */
@@ -65,10 +65,10 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             get { return leftBackgroundBrush; }
             set { leftBackgroundBrush = value; }
         }
-        public Brush BottomBackgrountBrush
+        public Brush BottomBackgroundBrush
         {
-            get { return bottomBackgrountBrush; }
-            set { bottomBackgrountBrush = value; }
+            get { return bottomBackgroundBrush; }
+            set { bottomBackgroundBrush = value; }
         }
 
         public HollowBarDC()
@@ -80,7 +80,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
             borderPen = new Pen(Brushes.Black, 1);
             afterBackgroundBrush = Brushes.White;
             leftBackgroundBrush = Brushes.Gray;
-            bottomBackgrountBrush = Brushes.Gray;
+            bottomBackgroundBrush = Brushes.Gray;
             startPosFPositionName = "BottomFaceBottomLeft";
         }
 
@@ -100,7 +100,7 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
 
             DrawFace(afterBackgroundBrush, backTopLeft, backTopRight, backBottomRight, backBottomLeft);
             DrawFace(leftBackgroundBrush, frontTopLeft, backTopLeft, backBottomLeft, frontBottomLeft);
-            DrawFace(bottomBackgrountBrush, backBottomLeft, backBottomRight, frontBottomRight, frontBottomLeft);
+            DrawFace(bottomBackgroundBrush, backBottomLeft, backBottomRight, frontBottomRight, frontBottomLeft);
         }
 
         private void DrawFace(Brush brush, params PointF[] pfs)

@@ -1,6 +1,6 @@
 namespace Com.Drasavio.DrawAndPrint.Interface
 {
-    public class IntChartMianData : AbsChartMainData
+    public class IntChartMainData : AbsChartMainData
     {
         public override object ItemValue
         {

@@ -18,7 +18,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
         private int lineheight;
         private PointF startPos;
         private PointF currentPos;
-        private Graphics griphics;
+        private Graphics graphics;
         private Font font;
         private Brush fontColor;
         private Pen pen;
@@ -48,15 +48,15 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             }
         }
 
-        public Graphics Griphics
+        public Graphics Graphics
         {
-            get { return griphics; }
-            set { griphics = value; }
+            get { return graphics; }
+            set { graphics = value; }
         }
 
-        public void SetGriphics(Graphics griphics)
+        public void SetGraphics(Graphics graphics)
         {
-            this.griphics = griphics;
+            this.graphics = graphics;
         }
 
         public Font Font
@@ -95,47 +95,47 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
 
         public void Write(string text)
         {
-            if (griphics != null)
+            if (graphics != null)
             {
                 // Text is drawn 5 below the cursor, and the cursor then advances by the measured
                 // width. With no Graphics nothing is drawn and the cursor stays put.
                 int locateAdjustY = 5;
 
-                SizeF sizeF = griphics.MeasureString(text, font);
-                griphics.DrawString(text, font, fontColor, new PointF(currentPos.X, currentPos.Y + locateAdjustY));
+                SizeF sizeF = graphics.MeasureString(text, font);
+                graphics.DrawString(text, font, fontColor, new PointF(currentPos.X, currentPos.Y + locateAdjustY));
                 currentPos = new PointF(currentPos.X + sizeF.Width, currentPos.Y);
             }
         }
 
         public void WriteObject(Object obj)
         {
-            if (griphics != null)
+            if (graphics != null)
             {
                 int adjust = 2;
-                int rectanguleWidth = 30;
+                int rectangleWidth = 30;
                 if (obj is Rectangle) { }
                 else
                 {
-                    Rectangle rectangle = new Rectangle(new Point(Convert.ToInt32((currentPos.X + adjust)), Convert.ToInt32((currentPos.Y + adjust))), new Size(rectanguleWidth, (lineheight - 2 * adjust)));
-                    griphics.DrawRectangle(pen, rectangle);
-                    griphics.FillRectangle(Brushes.Red, rectangle);
-                    currentPos = new PointF(currentPos.X + 2 * adjust + rectanguleWidth, currentPos.Y);
+                    Rectangle rectangle = new Rectangle(new Point(Convert.ToInt32(currentPos.X + adjust), Convert.ToInt32(currentPos.Y + adjust)), new Size(rectangleWidth, (lineheight - 2 * adjust)));
+                    graphics.DrawRectangle(pen, rectangle);
+                    graphics.FillRectangle(Brushes.Red, rectangle);
+                    currentPos = new PointF(currentPos.X + 2 * adjust + rectangleWidth, currentPos.Y);
                 }
             }
         }
 
         public void WriteColorRectangle(Brush brush)
         {
-            if (griphics != null)
+            if (graphics != null)
             {
                 int adjust = 4;
-                int rectanguleWidth = 20;
+                int rectangleWidth = 20;
                 // The swatch is inset by 4, making it 20 wide and lineheight - 8 high (14 at the
                 // default 22). The cursor advances 28.
-                Rectangle rectangle = new Rectangle(new Point(Convert.ToInt32((currentPos.X + adjust)), Convert.ToInt32((currentPos.Y + adjust))), new Size(rectanguleWidth, (lineheight - 2 * adjust)));
-                griphics.DrawRectangle(pen, rectangle);
-                griphics.FillRectangle(brush, rectangle);
-                currentPos = new PointF(currentPos.X + 2 * adjust + rectanguleWidth, currentPos.Y);
+                Rectangle rectangle = new Rectangle(new Point(Convert.ToInt32(currentPos.X + adjust), Convert.ToInt32(currentPos.Y + adjust)), new Size(rectangleWidth, (lineheight - 2 * adjust)));
+                graphics.DrawRectangle(pen, rectangle);
+                graphics.FillRectangle(brush, rectangle);
+                currentPos = new PointF(currentPos.X + 2 * adjust + rectangleWidth, currentPos.Y);
             }
         }
     }
@@ -173,11 +173,11 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
         private LabelV2DC bottomTextArea;
         private LabelV2DC leftTextArea;
         private Brush curBursh;
-        private int curIndroIndex = 0;
+        private int curIntroIndex = 0;
         private decimal sumValue;
         private PointF tempStartPos;
         private PointF leftTopPos;
-        private bool isDisplayMemberIndro;
+        private bool isDisplayMemberIntro;
 
         public ViewType ViewType
         {
@@ -214,7 +214,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             // Assigning the data members raises isDataSourceChange, so the first ShowView reloads
             // and repositions the pie.
             init();
-            DataSoure = iv.DataSoure;
+            DataSource = iv.DataSource;
             ValueMember = iv.ValueMember;
             DisplayMember = iv.DisplayMember;
             if (iv.Title != null)
@@ -234,12 +234,12 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             vLeft = iv.VLeft;
             vBottom = iv.VBottom;
 
-            ValueIndro = iv.ValueIndro;
-            DisplayIndro = iv.DisplayIndro;
-            VTempStartPos = new System.Drawing.PointF(iv.VLeft, iv.VTop);
+            ValueIntro = iv.ValueIntro;
+            DisplayIntro = iv.DisplayIntro;
+            VTempStartPos = new PointF(iv.VLeft, iv.VTop);
         }
 
-        public object DataSoure
+        public object DataSource
         {
             get { return vDataSource; }
             set
@@ -342,15 +342,13 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                 leftTopPos = new PointF(cvWidth - vLeft - vRight, cvHeight - vTop - vBottom);
 
                 float angle = 0;
-                
-                angle = 0;
                 if (isDataSourceChange)
                 {
                     // The lower ellipse sits VThickness below vTop, so the top face begins at vTop
                     // (130 - 30 = 100 with defaults). This is only recomputed on a reload, so
                     // later changes to VLeft, VTop or VThickness move the pie only after the data
                     // is reassigned.
-                    VTempStartPos = new PointF((float)vLeft, VThickness + (float)vTop);
+                    VTempStartPos = new PointF(vLeft, VThickness + vTop);
                     this.initDataSource(cves, vDataSource);
                     isDataSourceChange = false;
                 }
@@ -361,12 +359,11 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     // This is the sweep in degrees, not a percent: values 1 and 3 give 90 and 270.
                     // Decimal division means a non-empty list whose values sum to 0 throws
                     // DivideByZeroException, while an empty list skips the loop.
-                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * Convert.ToDecimal(360));
+                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * 360);
                     // GDI+ angles go clockwise, so negative starts lay slices counter-clockwise
                     // from 3 o'clock. Each slice spans angle to angle + VPercent.
                     angle = angle - cves[index].VPercent;
-                    PointF pos = VTempStartPos;
-                    RectangleF rectf = new RectangleF((float)(pos.X), (VTempStartPos.Y), (float)vWidth, (float)vHeight);
+                    RectangleF rectf = new RectangleF(VTempStartPos.X, VTempStartPos.Y, vWidth, vHeight);
                     // The lower face is drawn first because the walls are straight quads between
                     // chords. This pie fills the curved strip between each lower chord and the
                     // ellipse edge.
@@ -379,7 +376,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                 angle = 0;
                 for (int index = 0; index < cves.Count; index++)
                 {
-                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * Convert.ToDecimal(360));
+                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * 360);
                     angle = angle - cves[index].VPercent;
                     PointF[] points = GetXYs(VTempStartPos, angle, angle + cves[index].VPercent);
 
@@ -486,10 +483,9 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                 angle = 0;
                 for (int index = 0; index < cves.Count; index++)
                 {
-                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * Convert.ToDecimal(360));
+                    cves[index].VPercent = Convert.ToSingle(this.cves[index].ValueMember / sumValue * 360);
                     angle = angle - cves[index].VPercent;
-                    PointF pos = VTempStartPos;
-                    RectangleF rectf = new RectangleF((float)(pos.X), (float)(VTempStartPos.Y), (float)vWidth, (float)vHeight);
+                    RectangleF rectf = new RectangleF(VTempStartPos.X, VTempStartPos.Y, vWidth, vHeight);
                     // The top face is the lower ellipse shifted up by VThickness. It is drawn
                     // after the walls so it covers everything above each top chord.
                     vGraphics.FillPie(cves[index].EBrush, rectf.X, rectf.Y - VThickness, vWidth, vHeight, angle, cves[index].VPercent);
@@ -501,7 +497,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                 angle = 0;
                 for (int index = 0; index < cves.Count; index++)
                 {
-                    cves[index].VPercent = Convert.ToSingle(cves[index].ValueMember / sumValue * Convert.ToDecimal(360));
+                    cves[index].VPercent = Convert.ToSingle(cves[index].ValueMember / sumValue * 360);
                     angle = angle - cves[index].VPercent;
                     PointF[] points = GetXYs(VTempStartPos, angle, angle + cves[index].VPercent);
 
@@ -514,17 +510,17 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     line.SetLineDirection(LineDirection.Oblique);
                     // Midpoint of the chord joining the slice's two edges on the top face's rim.
                     PointF endPos = new PointF((points[2].X + points[3].X) / 2, (points[2].Y + points[3].Y) / 2);
-                    Pen fuckPen = new Pen(Brushes.Black);
-                    fuckPen.DashStyle = DashStyle.Dash;
-                    fuckPen.EndCap = LineCap.ArrowAnchor;
-                    line.LinePen = fuckPen;
+                    Pen arrowPen = new Pen(Brushes.Black);
+                    arrowPen.DashStyle = DashStyle.Dash;
+                    arrowPen.EndCap = LineCap.ArrowAnchor;
+                    line.LinePen = arrowPen;
                     line.SetGraphics(vGraphics);
 
                     // Centre of the top face.
-                    PointF buttomPos = new PointF(vWidth / 2 + VTempStartPos.X, VTempStartPos.Y + vHeight / 2 - VThickness);
+                    PointF centerPos = new PointF(vWidth / 2 + VTempStartPos.X, VTempStartPos.Y + vHeight / 2 - VThickness);
                     // The arrow starts three quarters of the way from the centre to the chord
                     // midpoint.
-                    PointF startPos = new PointF((endPos.X - buttomPos.X) * 3 / 4 + buttomPos.X, (endPos.Y - buttomPos.Y) * 3 / 4 + buttomPos.Y);
+                    PointF startPos = new PointF((endPos.X - centerPos.X) * 3 / 4 + centerPos.X, (endPos.Y - centerPos.Y) * 3 / 4 + centerPos.Y);
                     line.SetStartPosF(startPos);
 
                     line.Length = (float)System.Math.Sqrt((startPos.X - endPos.X) * (startPos.X - endPos.X) + (startPos.Y - endPos.Y) * (startPos.Y - endPos.Y));
@@ -535,7 +531,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     {
                         line.Draw();
                     }
-                    fuckPen.Dispose();
+                    arrowPen.Dispose();
 
                     LabelV2DC text = new LabelV2DC();
                     // The label sits at the line's end point even when IsShowArrow is false and
@@ -552,7 +548,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                     // The percent uses invariant culture, so it always has a '.' decimal point,
                     // while the value uses the current culture. Each part after the name is
                     // prefixed with "|", so with the defaults a 90° slice reads "|25.0%".
-                    text.Text = (isDisplayMemberIndro ? this.cves[index].DisplayMember : "") + (isDisplayVPercent ? "|" + ((float)(cves[index].VPercent * 100 / 360)).ToString("F1", CultureInfo.InvariantCulture) + "%" : "") + (isDisplayValueMember ? "|" + cves[index].ValueMember.ToString() : "");
+                    text.Text = (isDisplayMemberIntro ? this.cves[index].DisplayMember : "") + (isDisplayVPercent ? "|" + (cves[index].VPercent * 100 / 360).ToString("F1", CultureInfo.InvariantCulture) + "%" : "") + (isDisplayValueMember ? "|" + cves[index].ValueMember.ToString() : "");
                     text.IsBorderVisible = false;
                     text.SetGraphics(vGraphics);
                     text.Draw();
@@ -566,24 +562,23 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
                 titleText.TextFont = TitleFont;
                 titleText.Text = vTitle;
                 titleText.SetGraphics(vGraphics);
-                titleText.SetStartPosF(new PointF((float)(0), (float)(0)));
+                titleText.SetStartPosF(new PointF(0, 0));
                 titleText.TextLocation = TextLocation.Center;
                 // The title band spans the full view width and the vTop margin, which is the space
                 // above the top face.
-                titleText.Width = (cvWidth);
-                titleText.Height = (vTop);
+                titleText.Width = cvWidth;
+                titleText.Height = vTop;
                 titleText.BackgroundBrush = Brushes.Transparent;
                 titleText.IsBorderVisible = false;
                 titleText.Draw();
                 #endregion
                 #region 绘制索引
-                PointF tempPoint = new PointF(10, (float)titletop);
                 TextWriter tw = new TextWriter();
-                tw.StartPos = tempPoint;
-                tw.SetGriphics(this.vGraphics);
-                // Shows at most ten legend rows, starting at curIndroIndex, which UpIntro and
-                // DownIndro scroll.
-                for (int i = curIndroIndex, j = 0; i < cves.Count && j < 10; i++, j++)
+                tw.StartPos = new PointF(10, titletop);
+                tw.SetGraphics(this.vGraphics);
+                // Shows at most ten legend rows, starting at curIntroIndex, which UpIntro and
+                // DownIntro scroll.
+                for (int i = curIntroIndex, j = 0; i < cves.Count && j < 10; i++, j++)
                 {
                     tw.WriteColorRectangle(cves[i].EBrush);
                     tw.Write(cves[i].DisplayMember);
@@ -607,17 +602,17 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
         {
             // Scrolls forward one row while a full window of count rows remains. With 15 slices
             // and count 10 the index stops at 5, showing slices 5 to 14.
-            if (curIndroIndex + count < cves.Count)
+            if (curIntroIndex + count < cves.Count)
             {
-                curIndroIndex++;
+                curIntroIndex++;
             }
         }
 
-        public void DownIndro(int count)
+        public void DownIntro(int count)
         {
-            if (curIndroIndex > 0)
+            if (curIntroIndex > 0)
             {
-                curIndroIndex--;
+                curIntroIndex--;
             }
         }
 
@@ -634,8 +629,8 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             // growing downward. Near ±90° the tangent is huge and x shrinks toward zero instead of
             // failing.
             double tan = System.Math.Tan(angle * System.Math.PI / 180);
-            float a = (float)width / 2;
-            float b = (float)height / 2;
+            float a = width / 2;
+            float b = height / 2;
 
             double x = System.Math.Sqrt((a * a * b * b) / (b * b + a * a * tan * tan));
             // The square root only gives the right half, so the cosine decides when the point lies
@@ -646,9 +641,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             }
             double y = tan * x;
             y = -y;
-            PointF fuck = new PointF((float)(x + a + pos.X), (float)(y + b + pos.Y));
-
-            return fuck;
+            return new PointF((float)(x + a + pos.X), (float)(y + b + pos.Y));
         }
 
         /// <summary>
@@ -744,10 +737,10 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
             set { tempStartPos = value; }
         }
 
-        public bool IsDisplayMemberIndro
+        public bool IsDisplayMemberIntro
         {
-            get { return isDisplayMemberIndro; }
-            set { isDisplayMemberIndro = value; }
+            get { return isDisplayMemberIntro; }
+            set { isDisplayMemberIntro = value; }
         }
 
         public bool IsDisplayVPercent
@@ -781,32 +774,32 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
         #endregion
 
         #region PIN TU
-        private string _vDisplayIndro;
-        private string _vValueIndro;
+        private string _vDisplayIntro;
+        private string _vValueIntro;
         private Font _titleFont;
-        public string DisplayIndro
+        public string DisplayIntro
         {
             get
             {
-                return _vDisplayIndro;
+                return _vDisplayIntro;
             }
 
             set
             {
-                _vDisplayIndro = value;
+                _vDisplayIntro = value;
             }
         }
 
-        public string ValueIndro
+        public string ValueIntro
         {
             get
             {
-                return _vValueIndro;
+                return _vValueIntro;
             }
 
             set
             {
-                _vValueIndro = value;
+                _vValueIntro = value;
             }
         }
 
