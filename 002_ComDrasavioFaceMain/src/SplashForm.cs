@@ -137,10 +137,9 @@ namespace Com.Drasavio.Face.Main
             // The form is stored in Loginer's static field before the worker is queued, so it is
             // already set when DoInit runs.
             Loginer.fmSplash = this;
-            WaitCallback wCallBack = new WaitCallback(DoInit);
             // The startup steps run on a pool thread so the splash keeps painting. That thread
             // must reach controls only through Invoke with the delegates built in the constructor.
-            System.Threading.ThreadPool.QueueUserWorkItem(wCallBack, this);
+            System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(DoInit), this);
         }
 
         public void Test(Object e)
@@ -325,14 +324,14 @@ namespace Com.Drasavio.Face.Main
 
         void ShowYst()
         {
-            YstForm imf = FormFactory.FFactory.CreateYstForm();
-            imf.ShowDialog();
+            YstForm ystForm = FormFactory.FFactory.CreateYstForm();
+            ystForm.ShowDialog();
         }
 
         void ShowLogin()
         {
-            LoginForm yf = new LoginForm();
-            yf.ShowDialog();
+            LoginForm loginForm = new LoginForm();
+            loginForm.ShowDialog();
         }
 
 

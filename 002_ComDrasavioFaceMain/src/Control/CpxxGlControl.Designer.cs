@@ -72,7 +72,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl11.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.DispImage")));
             this.functionButtonControl11.DispText = "菜品单位";
             this.functionButtonControl11.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.EnterImage")));
-            this.functionButtonControl11.IsDispalyBlack = false;
+            this.functionButtonControl11.IsDisplayBlack = false;
             this.functionButtonControl11.IsPictureBox = false;
             this.functionButtonControl11.IsWrap = false;
             this.functionButtonControl11.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.LeaveImage")));
@@ -89,7 +89,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl17.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.DispImage")));
             this.functionButtonControl17.DispText = "菜品小类";
             this.functionButtonControl17.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.EnterImage")));
-            this.functionButtonControl17.IsDispalyBlack = false;
+            this.functionButtonControl17.IsDisplayBlack = false;
             this.functionButtonControl17.IsPictureBox = false;
             this.functionButtonControl17.IsWrap = false;
             this.functionButtonControl17.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.LeaveImage")));
@@ -106,7 +106,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl16.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.DispImage")));
             this.functionButtonControl16.DispText = "菜品大类";
             this.functionButtonControl16.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.EnterImage")));
-            this.functionButtonControl16.IsDispalyBlack = false;
+            this.functionButtonControl16.IsDisplayBlack = false;
             this.functionButtonControl16.IsPictureBox = false;
             this.functionButtonControl16.IsWrap = true;
             this.functionButtonControl16.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.LeaveImage")));
@@ -123,7 +123,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl2.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.DispImage")));
             this.functionButtonControl2.DispText = "菜品资料";
             this.functionButtonControl2.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.EnterImage")));
-            this.functionButtonControl2.IsDispalyBlack = false;
+            this.functionButtonControl2.IsDisplayBlack = false;
             this.functionButtonControl2.IsPictureBox = false;
             this.functionButtonControl2.IsWrap = false;
             this.functionButtonControl2.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.LeaveImage")));
@@ -152,7 +152,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl1.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.DispImage")));
             this.functionButtonControl1.DispText = "菜品特价设置";
             this.functionButtonControl1.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.EnterImage")));
-            this.functionButtonControl1.IsDispalyBlack = false;
+            this.functionButtonControl1.IsDisplayBlack = false;
             this.functionButtonControl1.IsPictureBox = false;
             this.functionButtonControl1.IsWrap = false;
             this.functionButtonControl1.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.LeaveImage")));
@@ -169,7 +169,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl3.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.DispImage")));
             this.functionButtonControl3.DispText = "菜品时价设置";
             this.functionButtonControl3.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.EnterImage")));
-            this.functionButtonControl3.IsDispalyBlack = false;
+            this.functionButtonControl3.IsDisplayBlack = false;
             this.functionButtonControl3.IsPictureBox = false;
             this.functionButtonControl3.IsWrap = false;
             this.functionButtonControl3.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.LeaveImage")));
@@ -186,7 +186,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl4.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.称重;
             this.functionButtonControl4.DispText = "菜品沽清设置";
             this.functionButtonControl4.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.EnterImage")));
-            this.functionButtonControl4.IsDispalyBlack = false;
+            this.functionButtonControl4.IsDisplayBlack = false;
             this.functionButtonControl4.IsPictureBox = false;
             this.functionButtonControl4.IsWrap = true;
             this.functionButtonControl4.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.LeaveImage")));
@@ -203,7 +203,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl5.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.DispImage")));
             this.functionButtonControl5.DispText = "菜品优惠券价格设置";
             this.functionButtonControl5.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.EnterImage")));
-            this.functionButtonControl5.IsDispalyBlack = false;
+            this.functionButtonControl5.IsDisplayBlack = false;
             this.functionButtonControl5.IsPictureBox = false;
             this.functionButtonControl5.IsWrap = true;
             this.functionButtonControl5.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.LeaveImage")));
@@ -220,7 +220,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl7.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.DispImage")));
             this.functionButtonControl7.DispText = "套菜设置";
             this.functionButtonControl7.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.EnterImage")));
-            this.functionButtonControl7.IsDispalyBlack = false;
+            this.functionButtonControl7.IsDisplayBlack = false;
             this.functionButtonControl7.IsPictureBox = false;
             this.functionButtonControl7.IsWrap = false;
             this.functionButtonControl7.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.LeaveImage")));
@@ -237,7 +237,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl8.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.DispImage")));
             this.functionButtonControl8.DispText = "菜品成本配置";
             this.functionButtonControl8.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.EnterImage")));
-            this.functionButtonControl8.IsDispalyBlack = false;
+            this.functionButtonControl8.IsDisplayBlack = false;
             this.functionButtonControl8.IsPictureBox = false;
             this.functionButtonControl8.IsWrap = true;
             this.functionButtonControl8.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.LeaveImage")));

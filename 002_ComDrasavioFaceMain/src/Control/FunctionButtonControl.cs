@@ -199,15 +199,15 @@ namespace Com.Drasavio.Face.Main.Control
                     break;
             }
 		}
-        private bool isDispalyBlack;
-        public bool IsDispalyBlack
+        private bool isDisplayBlack;
+        public bool IsDisplayBlack
         {
-            get { return isDispalyBlack; }
+            get { return isDisplayBlack; }
             set
             {
-                isDispalyBlack = value;
+                isDisplayBlack = value;
                 // Grayscale tiles lose hover feedback. Setting false later does not restore it.
-                if (isDispalyBlack)
+                if (isDisplayBlack)
                 {
                     this.MouseEnter -= new EventHandler(FunctionButtonControl_MouseEnter);
                     this.MouseLeave -= new EventHandler(FunctionButtonControl_MouseLeave);
@@ -251,7 +251,7 @@ namespace Com.Drasavio.Face.Main.Control
             }
             if (this.dispImage != null)
             {
-                    if (!this.isDispalyBlack)
+                    if (!this.isDisplayBlack)
                     {
                         g.DrawImage(this.dispImage, new Point(this.dispImageLeft, this.dispImageTop));
                     }
@@ -264,12 +264,12 @@ namespace Com.Drasavio.Face.Main.Control
 
                 ImageAttributes imgAtt = new ImageAttributes();
                 //YUV值计算
-                float WED = 0.299f;
+                float WER = 0.299f;
                 float WEG = 0.587f;
                 float WEB = 0.114f;
                 //定义图像颜色谱
                 float[][] colorMatrixElement = { 
-                     new float[5] {WED, WED, WED,0,0},
+                     new float[5] {WER, WER, WER,0,0},
                      new float[5] {WEG, WEG, WEG,0,0},
                      new float[5] {WEB, WEB, WEB,0,0},
                      new float[5] {0,0,0,1,0},

@@ -93,7 +93,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl7.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.vista桌面图标下载dd17;
             this.functionButtonControl7.DispText = "原料订单";
             this.functionButtonControl7.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.EnterImage")));
-            this.functionButtonControl7.IsDispalyBlack = false;
+            this.functionButtonControl7.IsDisplayBlack = false;
             this.functionButtonControl7.IsPictureBox = false;
             this.functionButtonControl7.IsWrap = true;
             this.functionButtonControl7.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.LeaveImage")));
@@ -111,7 +111,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl8.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources._2;
             this.functionButtonControl8.DispText = "原料采购订单汇总报表";
             this.functionButtonControl8.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.EnterImage")));
-            this.functionButtonControl8.IsDispalyBlack = false;
+            this.functionButtonControl8.IsDisplayBlack = false;
             this.functionButtonControl8.IsPictureBox = false;
             this.functionButtonControl8.IsWrap = true;
             this.functionButtonControl8.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.LeaveImage")));
@@ -130,7 +130,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl3.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_gysfk;
             this.functionButtonControl3.DispText = "供应商付款单";
             this.functionButtonControl3.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.EnterImage")));
-            this.functionButtonControl3.IsDispalyBlack = false;
+            this.functionButtonControl3.IsDisplayBlack = false;
             this.functionButtonControl3.IsPictureBox = false;
             this.functionButtonControl3.IsWrap = false;
             this.functionButtonControl3.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.LeaveImage")));
@@ -148,7 +148,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl6.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_gysfkdj;
             this.functionButtonControl6.DispText = "供应商付款汇总报表";
             this.functionButtonControl6.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl6.EnterImage")));
-            this.functionButtonControl6.IsDispalyBlack = false;
+            this.functionButtonControl6.IsDisplayBlack = false;
             this.functionButtonControl6.IsPictureBox = false;
             this.functionButtonControl6.IsWrap = true;
             this.functionButtonControl6.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl6.LeaveImage")));
@@ -167,7 +167,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl2.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_cgth;
             this.functionButtonControl2.DispText = "原料退货单";
             this.functionButtonControl2.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.EnterImage")));
-            this.functionButtonControl2.IsDispalyBlack = false;
+            this.functionButtonControl2.IsDisplayBlack = false;
             this.functionButtonControl2.IsPictureBox = false;
             this.functionButtonControl2.IsWrap = true;
             this.functionButtonControl2.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.LeaveImage")));
@@ -185,7 +185,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl1.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_cgjh;
             this.functionButtonControl1.DispText = "原料入库单";
             this.functionButtonControl1.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.EnterImage")));
-            this.functionButtonControl1.IsDispalyBlack = false;
+            this.functionButtonControl1.IsDisplayBlack = false;
             this.functionButtonControl1.IsPictureBox = false;
             this.functionButtonControl1.IsWrap = true;
             this.functionButtonControl1.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.LeaveImage")));
@@ -203,7 +203,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl5.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_cgthdj;
             this.functionButtonControl5.DispText = "原料采购入库汇总报表";
             this.functionButtonControl5.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.EnterImage")));
-            this.functionButtonControl5.IsDispalyBlack = false;
+            this.functionButtonControl5.IsDisplayBlack = false;
             this.functionButtonControl5.IsPictureBox = false;
             this.functionButtonControl5.IsWrap = true;
             this.functionButtonControl5.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.LeaveImage")));
@@ -233,7 +233,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl4.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.DispImage")));
             this.functionButtonControl4.DispText = "原料采购订单明细报表";
             this.functionButtonControl4.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.EnterImage")));
-            this.functionButtonControl4.IsDispalyBlack = false;
+            this.functionButtonControl4.IsDisplayBlack = false;
             this.functionButtonControl4.IsPictureBox = false;
             this.functionButtonControl4.IsWrap = true;
             this.functionButtonControl4.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.LeaveImage")));
@@ -252,7 +252,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl9.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.DispImage")));
             this.functionButtonControl9.DispText = "成品订单";
             this.functionButtonControl9.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.EnterImage")));
-            this.functionButtonControl9.IsDispalyBlack = false;
+            this.functionButtonControl9.IsDisplayBlack = false;
             this.functionButtonControl9.IsPictureBox = false;
             this.functionButtonControl9.IsWrap = false;
             this.functionButtonControl9.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.LeaveImage")));
@@ -270,7 +270,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl10.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.DispImage")));
             this.functionButtonControl10.DispText = "成品退货单";
             this.functionButtonControl10.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.EnterImage")));
-            this.functionButtonControl10.IsDispalyBlack = false;
+            this.functionButtonControl10.IsDisplayBlack = false;
             this.functionButtonControl10.IsPictureBox = false;
             this.functionButtonControl10.IsWrap = true;
             this.functionButtonControl10.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.LeaveImage")));
@@ -288,7 +288,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl11.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.DispImage")));
             this.functionButtonControl11.DispText = "成品入库单";
             this.functionButtonControl11.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.EnterImage")));
-            this.functionButtonControl11.IsDispalyBlack = false;
+            this.functionButtonControl11.IsDisplayBlack = false;
             this.functionButtonControl11.IsPictureBox = false;
             this.functionButtonControl11.IsWrap = true;
             this.functionButtonControl11.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.LeaveImage")));
@@ -306,7 +306,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl12.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.DispImage")));
             this.functionButtonControl12.DispText = "原料采购入库明细报表";
             this.functionButtonControl12.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.EnterImage")));
-            this.functionButtonControl12.IsDispalyBlack = false;
+            this.functionButtonControl12.IsDisplayBlack = false;
             this.functionButtonControl12.IsPictureBox = false;
             this.functionButtonControl12.IsWrap = true;
             this.functionButtonControl12.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.LeaveImage")));
@@ -325,7 +325,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl13.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl13.DispImage")));
             this.functionButtonControl13.DispText = "原料采购退货汇总报表";
             this.functionButtonControl13.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl13.EnterImage")));
-            this.functionButtonControl13.IsDispalyBlack = false;
+            this.functionButtonControl13.IsDisplayBlack = false;
             this.functionButtonControl13.IsPictureBox = false;
             this.functionButtonControl13.IsWrap = true;
             this.functionButtonControl13.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl13.LeaveImage")));
@@ -344,7 +344,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl14.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl14.DispImage")));
             this.functionButtonControl14.DispText = "原料采购退货明细报表";
             this.functionButtonControl14.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl14.EnterImage")));
-            this.functionButtonControl14.IsDispalyBlack = false;
+            this.functionButtonControl14.IsDisplayBlack = false;
             this.functionButtonControl14.IsPictureBox = false;
             this.functionButtonControl14.IsWrap = true;
             this.functionButtonControl14.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl14.LeaveImage")));
@@ -363,7 +363,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl15.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl15.DispImage")));
             this.functionButtonControl15.DispText = "成品采购入库明细报表";
             this.functionButtonControl15.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl15.EnterImage")));
-            this.functionButtonControl15.IsDispalyBlack = false;
+            this.functionButtonControl15.IsDisplayBlack = false;
             this.functionButtonControl15.IsPictureBox = false;
             this.functionButtonControl15.IsWrap = true;
             this.functionButtonControl15.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl15.LeaveImage")));
@@ -382,7 +382,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl16.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.DispImage")));
             this.functionButtonControl16.DispText = "成品采购退货汇总报表";
             this.functionButtonControl16.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.EnterImage")));
-            this.functionButtonControl16.IsDispalyBlack = false;
+            this.functionButtonControl16.IsDisplayBlack = false;
             this.functionButtonControl16.IsPictureBox = false;
             this.functionButtonControl16.IsWrap = true;
             this.functionButtonControl16.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.LeaveImage")));
@@ -401,7 +401,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl17.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.DispImage")));
             this.functionButtonControl17.DispText = "成品采购退货明细报表";
             this.functionButtonControl17.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.EnterImage")));
-            this.functionButtonControl17.IsDispalyBlack = false;
+            this.functionButtonControl17.IsDisplayBlack = false;
             this.functionButtonControl17.IsPictureBox = false;
             this.functionButtonControl17.IsWrap = true;
             this.functionButtonControl17.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl17.LeaveImage")));
@@ -420,7 +420,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl18.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl18.DispImage")));
             this.functionButtonControl18.DispText = "成品采购订单汇总报表";
             this.functionButtonControl18.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl18.EnterImage")));
-            this.functionButtonControl18.IsDispalyBlack = false;
+            this.functionButtonControl18.IsDisplayBlack = false;
             this.functionButtonControl18.IsPictureBox = false;
             this.functionButtonControl18.IsWrap = true;
             this.functionButtonControl18.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl18.LeaveImage")));
@@ -439,7 +439,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl19.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.DispImage")));
             this.functionButtonControl19.DispText = "成品采购订单明细报表";
             this.functionButtonControl19.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.EnterImage")));
-            this.functionButtonControl19.IsDispalyBlack = false;
+            this.functionButtonControl19.IsDisplayBlack = false;
             this.functionButtonControl19.IsPictureBox = false;
             this.functionButtonControl19.IsWrap = true;
             this.functionButtonControl19.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.LeaveImage")));
@@ -458,7 +458,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl20.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.DispImage")));
             this.functionButtonControl20.DispText = "成品采购入库汇总报表";
             this.functionButtonControl20.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.EnterImage")));
-            this.functionButtonControl20.IsDispalyBlack = false;
+            this.functionButtonControl20.IsDisplayBlack = false;
             this.functionButtonControl20.IsPictureBox = false;
             this.functionButtonControl20.IsWrap = true;
             this.functionButtonControl20.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.LeaveImage")));
@@ -477,7 +477,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl21.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl21.DispImage")));
             this.functionButtonControl21.DispText = "供应商付款明细报表";
             this.functionButtonControl21.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl21.EnterImage")));
-            this.functionButtonControl21.IsDispalyBlack = false;
+            this.functionButtonControl21.IsDisplayBlack = false;
             this.functionButtonControl21.IsPictureBox = false;
             this.functionButtonControl21.IsWrap = true;
             this.functionButtonControl21.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl21.LeaveImage")));
@@ -496,7 +496,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl22.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.DispImage")));
             this.functionButtonControl22.DispText = "成品库存查询";
             this.functionButtonControl22.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.EnterImage")));
-            this.functionButtonControl22.IsDispalyBlack = false;
+            this.functionButtonControl22.IsDisplayBlack = false;
             this.functionButtonControl22.IsPictureBox = false;
             this.functionButtonControl22.IsWrap = false;
             this.functionButtonControl22.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.LeaveImage")));
@@ -514,7 +514,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl23.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_kccx;
             this.functionButtonControl23.DispText = "原料库存查询";
             this.functionButtonControl23.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl23.EnterImage")));
-            this.functionButtonControl23.IsDispalyBlack = false;
+            this.functionButtonControl23.IsDisplayBlack = false;
             this.functionButtonControl23.IsPictureBox = false;
             this.functionButtonControl23.IsWrap = false;
             this.functionButtonControl23.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl23.LeaveImage")));
@@ -598,7 +598,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl24.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_gysxxgl;
             this.functionButtonControl24.DispText = "供应商信息管理";
             this.functionButtonControl24.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl24.EnterImage")));
-            this.functionButtonControl24.IsDispalyBlack = false;
+            this.functionButtonControl24.IsDisplayBlack = false;
             this.functionButtonControl24.IsPictureBox = false;
             this.functionButtonControl24.IsWrap = true;
             this.functionButtonControl24.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl24.LeaveImage")));

@@ -208,8 +208,8 @@ namespace Com.Drasavio.Face.Main.Control
         void functionButtonControl24_Click(object sender, EventArgs e)
         {
 
-            ProvidersShowForm relevanceShowForm = new ProvidersShowForm();
-            relevanceShowForm.ShowDialog();
+            ProvidersShowForm ProvidersShowForm = new ProvidersShowForm();
+            ProvidersShowForm.ShowDialog();
         }
 
         //原料库存查询
@@ -222,8 +222,8 @@ namespace Com.Drasavio.Face.Main.Control
         //成品库存查询
         void functionButtonControl22_Click(object sender, EventArgs e)
         {
-            FiniStockpileShowForm StockpileShowForm = new FiniStockpileShowForm();
-            StockpileShowForm.ShowDialog();
+            FiniStockpileShowForm FiniStockpileShowForm = new FiniStockpileShowForm();
+            FiniStockpileShowForm.ShowDialog();
         }
 
         #endregion

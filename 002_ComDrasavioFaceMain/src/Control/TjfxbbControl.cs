@@ -21,55 +21,55 @@ namespace Com.Drasavio.Face.Main.Control
         /// </summary>
         private void functionButtonControl9_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.DiscountFishesForm df = new Com.Drasavio.SubForm.Inquiry.DiscountFishesForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.DiscountFishesForm frm = new Com.Drasavio.SubForm.Inquiry.DiscountFishesForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl8_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.PresentedDishesForm df = new Com.Drasavio.SubForm.Inquiry.PresentedDishesForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.PresentedDishesForm frm = new Com.Drasavio.SubForm.Inquiry.PresentedDishesForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl20_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.VegetableDishesForm df = new Com.Drasavio.SubForm.Inquiry.VegetableDishesForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.VegetableDishesForm frm = new Com.Drasavio.SubForm.Inquiry.VegetableDishesForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl21_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.FoundingConsForm df = new Com.Drasavio.SubForm.Inquiry.FoundingConsForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.FoundingConsForm frm = new Com.Drasavio.SubForm.Inquiry.FoundingConsForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl23_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.ShroffCollectForm df = new Com.Drasavio.SubForm.Inquiry.ShroffCollectForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.ShroffCollectForm frm = new Com.Drasavio.SubForm.Inquiry.ShroffCollectForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl22_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.ShroffListForm df = new Com.Drasavio.SubForm.Inquiry.ShroffListForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.ShroffListForm frm = new Com.Drasavio.SubForm.Inquiry.ShroffListForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl5_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.CommissionStaffForm df = new Com.Drasavio.SubForm.Inquiry.CommissionStaffForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.CommissionStaffForm frm = new Com.Drasavio.SubForm.Inquiry.CommissionStaffForm();
+            frm.ShowDialog();
         }
         private void functionButtonControl16_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.SalesmanCommissionForm df = new Com.Drasavio.SubForm.Inquiry.SalesmanCommissionForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.SalesmanCommissionForm frm = new Com.Drasavio.SubForm.Inquiry.SalesmanCommissionForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl4_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Inquiry.AssociatorConsDetailsForm df = new Com.Drasavio.SubForm.Inquiry.AssociatorConsDetailsForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Inquiry.AssociatorConsDetailsForm frm = new Com.Drasavio.SubForm.Inquiry.AssociatorConsDetailsForm();
+            frm.ShowDialog();
         }
 
         /// <summary>
@@ -79,50 +79,50 @@ namespace Com.Drasavio.Face.Main.Control
         /// </summary>
         private void functionButtonControl2_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.StoredCardCollectForm df = new Com.Drasavio.SubForm.Report.StoredCardCollectForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.StoredCardCollectForm frm = new Com.Drasavio.SubForm.Report.StoredCardCollectForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl27_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.StoredAssociatorFullValueForm df = new Com.Drasavio.SubForm.Report.StoredAssociatorFullValueForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.StoredAssociatorFullValueForm frm = new Com.Drasavio.SubForm.Report.StoredAssociatorFullValueForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl1_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.DebitCardCollectForm df = new Com.Drasavio.SubForm.Report.DebitCardCollectForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.DebitCardCollectForm frm = new Com.Drasavio.SubForm.Report.DebitCardCollectForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl26_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.DebitAssociatorFullValueForm df = new Com.Drasavio.SubForm.Report.DebitAssociatorFullValueForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.DebitAssociatorFullValueForm frm = new Com.Drasavio.SubForm.Report.DebitAssociatorFullValueForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl10_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.FreeBillListForm df = new Com.Drasavio.SubForm.Report.FreeBillListForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.FreeBillListForm frm = new Com.Drasavio.SubForm.Report.FreeBillListForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl11_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.ChargeServiceBalanceForm df = new Com.Drasavio.SubForm.Report.ChargeServiceBalanceForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.ChargeServiceBalanceForm frm = new Com.Drasavio.SubForm.Report.ChargeServiceBalanceForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl12_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.MaterialInvoicingForm df = new Com.Drasavio.SubForm.Report.MaterialInvoicingForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.MaterialInvoicingForm frm = new Com.Drasavio.SubForm.Report.MaterialInvoicingForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl13_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.FinishedInvoicingForm df = new Com.Drasavio.SubForm.Report.FinishedInvoicingForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.FinishedInvoicingForm frm = new Com.Drasavio.SubForm.Report.FinishedInvoicingForm();
+            frm.ShowDialog();
         }
 
         /// <summary>
@@ -131,14 +131,14 @@ namespace Com.Drasavio.Face.Main.Control
         /// </summary>
         private void functionButtonControl6_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.StoredCardListForm df = new Com.Drasavio.SubForm.Report.StoredCardListForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.StoredCardListForm frm = new Com.Drasavio.SubForm.Report.StoredCardListForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl3_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.DebitCardListForm df = new Com.Drasavio.SubForm.Report.DebitCardListForm();
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.DebitCardListForm frm = new Com.Drasavio.SubForm.Report.DebitCardListForm();
+            frm.ShowDialog();
         }
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace Com.Drasavio.Face.Main.Control
         /// </summary>
         private void functionButtonControl7_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.CouponPaymentShowForm df = new Com.Drasavio.SubForm.Report.CouponPaymentShowForm("GF");
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.CouponPaymentShowForm frm = new Com.Drasavio.SubForm.Report.CouponPaymentShowForm("GF");
+            frm.ShowDialog();
         }
 
         /// <summary>
@@ -158,8 +158,8 @@ namespace Com.Drasavio.Face.Main.Control
         /// </summary>
         private void functionButtonControl14_Click(object sender, EventArgs e)
         {
-            Com.Drasavio.SubForm.Report.CouponPaymentShowForm df = new Com.Drasavio.SubForm.Report.CouponPaymentShowForm("PF");
-            df.ShowDialog();
+            Com.Drasavio.SubForm.Report.CouponPaymentShowForm frm = new Com.Drasavio.SubForm.Report.CouponPaymentShowForm("PF");
+            frm.ShowDialog();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl15.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jjkhk;
             this.functionButtonControl15.DispText = "借记卡还款";
             this.functionButtonControl15.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl15.EnterImage")));
-            this.functionButtonControl15.IsDispalyBlack = false;
+            this.functionButtonControl15.IsDisplayBlack = false;
             this.functionButtonControl15.IsPictureBox = false;
             this.functionButtonControl15.IsWrap = false;
             this.functionButtonControl15.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl15.LeaveImage")));
@@ -90,7 +90,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl14.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_czkcz;
             this.functionButtonControl14.DispText = "储值卡充值";
             this.functionButtonControl14.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl14.EnterImage")));
-            this.functionButtonControl14.IsDispalyBlack = false;
+            this.functionButtonControl14.IsDisplayBlack = false;
             this.functionButtonControl14.IsPictureBox = false;
             this.functionButtonControl14.IsWrap = false;
             this.functionButtonControl14.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl14.LeaveImage")));
@@ -109,7 +109,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl6.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_xsrj1;
             this.functionButtonControl6.DispText = "前台营业日结";
             this.functionButtonControl6.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl6.EnterImage")));
-            this.functionButtonControl6.IsDispalyBlack = false;
+            this.functionButtonControl6.IsDisplayBlack = false;
             this.functionButtonControl6.IsPictureBox = false;
             this.functionButtonControl6.IsWrap = false;
             this.functionButtonControl6.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl6.LeaveImage")));
@@ -138,7 +138,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl9.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.a;
             this.functionButtonControl9.DispText = "预订管理";
             this.functionButtonControl9.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.EnterImage")));
-            this.functionButtonControl9.IsDispalyBlack = false;
+            this.functionButtonControl9.IsDisplayBlack = false;
             this.functionButtonControl9.IsPictureBox = false;
             this.functionButtonControl9.IsWrap = true;
             this.functionButtonControl9.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.LeaveImage")));
@@ -156,7 +156,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl16.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.DispImage")));
             this.functionButtonControl16.DispText = "时别设置";
             this.functionButtonControl16.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.EnterImage")));
-            this.functionButtonControl16.IsDispalyBlack = false;
+            this.functionButtonControl16.IsDisplayBlack = false;
             this.functionButtonControl16.IsPictureBox = false;
             this.functionButtonControl16.IsWrap = true;
             this.functionButtonControl16.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl16.LeaveImage")));
@@ -173,7 +173,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl10.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.DispImage")));
             this.functionButtonControl10.DispText = "楼层设置";
             this.functionButtonControl10.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.EnterImage")));
-            this.functionButtonControl10.IsDispalyBlack = false;
+            this.functionButtonControl10.IsDisplayBlack = false;
             this.functionButtonControl10.IsPictureBox = false;
             this.functionButtonControl10.IsWrap = true;
             this.functionButtonControl10.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.LeaveImage")));
@@ -190,7 +190,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl12.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.DispImage")));
             this.functionButtonControl12.DispText = "餐桌类型设置";
             this.functionButtonControl12.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.EnterImage")));
-            this.functionButtonControl12.IsDispalyBlack = false;
+            this.functionButtonControl12.IsDisplayBlack = false;
             this.functionButtonControl12.IsPictureBox = false;
             this.functionButtonControl12.IsWrap = false;
             this.functionButtonControl12.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl12.LeaveImage")));
@@ -207,7 +207,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl13.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_hyzpxxgl;
             this.functionButtonControl13.DispText = "餐桌资料设置";
             this.functionButtonControl13.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl13.EnterImage")));
-            this.functionButtonControl13.IsDispalyBlack = false;
+            this.functionButtonControl13.IsDisplayBlack = false;
             this.functionButtonControl13.IsPictureBox = false;
             this.functionButtonControl13.IsWrap = true;
             this.functionButtonControl13.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl13.LeaveImage")));
@@ -369,7 +369,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl2.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jfdhsp;
             this.functionButtonControl2.DispText = "积分兑换商品";
             this.functionButtonControl2.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.EnterImage")));
-            this.functionButtonControl2.IsDispalyBlack = false;
+            this.functionButtonControl2.IsDisplayBlack = false;
             this.functionButtonControl2.IsPictureBox = false;
             this.functionButtonControl2.IsWrap = false;
             this.functionButtonControl2.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.LeaveImage")));
@@ -387,7 +387,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl1.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jjkhk;
             this.functionButtonControl1.DispText = "厨打说明";
             this.functionButtonControl1.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.EnterImage")));
-            this.functionButtonControl1.IsDispalyBlack = false;
+            this.functionButtonControl1.IsDisplayBlack = false;
             this.functionButtonControl1.IsPictureBox = false;
             this.functionButtonControl1.IsWrap = false;
             this.functionButtonControl1.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.LeaveImage")));
@@ -405,7 +405,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl3.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jfdhsp;
             this.functionButtonControl3.DispText = "厨打基本方案设置";
             this.functionButtonControl3.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.EnterImage")));
-            this.functionButtonControl3.IsDispalyBlack = false;
+            this.functionButtonControl3.IsDisplayBlack = false;
             this.functionButtonControl3.IsPictureBox = false;
             this.functionButtonControl3.IsWrap = true;
             this.functionButtonControl3.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.LeaveImage")));
@@ -423,7 +423,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl4.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jfdhsp;
             this.functionButtonControl4.DispText = "区域厨打方案";
             this.functionButtonControl4.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.EnterImage")));
-            this.functionButtonControl4.IsDispalyBlack = false;
+            this.functionButtonControl4.IsDisplayBlack = false;
             this.functionButtonControl4.IsPictureBox = false;
             this.functionButtonControl4.IsWrap = false;
             this.functionButtonControl4.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.LeaveImage")));
@@ -441,7 +441,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl5.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_jfdhsp;
             this.functionButtonControl5.DispText = "菜品厨打关联设置";
             this.functionButtonControl5.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.EnterImage")));
-            this.functionButtonControl5.IsDispalyBlack = false;
+            this.functionButtonControl5.IsDisplayBlack = false;
             this.functionButtonControl5.IsPictureBox = false;
             this.functionButtonControl5.IsWrap = true;
             this.functionButtonControl5.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.LeaveImage")));
@@ -491,7 +491,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl11.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.DispImage")));
             this.functionButtonControl11.DispText = "厨打基本方案设置";
             this.functionButtonControl11.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.EnterImage")));
-            this.functionButtonControl11.IsDispalyBlack = false;
+            this.functionButtonControl11.IsDisplayBlack = false;
             this.functionButtonControl11.IsPictureBox = false;
             this.functionButtonControl11.IsWrap = true;
             this.functionButtonControl11.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl11.LeaveImage")));
@@ -509,7 +509,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl7.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.DispImage")));
             this.functionButtonControl7.DispText = "原料库存调拨明细";
             this.functionButtonControl7.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.EnterImage")));
-            this.functionButtonControl7.IsDispalyBlack = false;
+            this.functionButtonControl7.IsDisplayBlack = false;
             this.functionButtonControl7.IsPictureBox = false;
             this.functionButtonControl7.IsWrap = true;
             this.functionButtonControl7.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.LeaveImage")));
@@ -527,7 +527,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl20.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.DispImage")));
             this.functionButtonControl20.DispText = "厨打说明";
             this.functionButtonControl20.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.EnterImage")));
-            this.functionButtonControl20.IsDispalyBlack = false;
+            this.functionButtonControl20.IsDisplayBlack = false;
             this.functionButtonControl20.IsPictureBox = false;
             this.functionButtonControl20.IsWrap = true;
             this.functionButtonControl20.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl20.LeaveImage")));
@@ -545,7 +545,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl19.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.DispImage")));
             this.functionButtonControl19.DispText = "区域厨打方案";
             this.functionButtonControl19.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.EnterImage")));
-            this.functionButtonControl19.IsDispalyBlack = false;
+            this.functionButtonControl19.IsDisplayBlack = false;
             this.functionButtonControl19.IsPictureBox = false;
             this.functionButtonControl19.IsWrap = true;
             this.functionButtonControl19.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl19.LeaveImage")));
@@ -563,7 +563,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl22.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.DispImage")));
             this.functionButtonControl22.DispText = "菜品厨打关联设置";
             this.functionButtonControl22.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.EnterImage")));
-            this.functionButtonControl22.IsDispalyBlack = false;
+            this.functionButtonControl22.IsDisplayBlack = false;
             this.functionButtonControl22.IsPictureBox = false;
             this.functionButtonControl22.IsWrap = true;
             this.functionButtonControl22.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl22.LeaveImage")));

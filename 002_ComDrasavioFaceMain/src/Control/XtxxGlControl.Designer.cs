@@ -70,7 +70,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl7.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.dfss;
             this.functionButtonControl7.DispText = "历史记录删除";
             this.functionButtonControl7.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.EnterImage")));
-            this.functionButtonControl7.IsDispalyBlack = false;
+            this.functionButtonControl7.IsDisplayBlack = false;
             this.functionButtonControl7.IsPictureBox = true;
             this.functionButtonControl7.IsWrap = true;
             this.functionButtonControl7.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl7.LeaveImage")));
@@ -88,7 +88,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl5.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_xtsjkhf;
             this.functionButtonControl5.DispText = "系统数据库恢复";
             this.functionButtonControl5.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.EnterImage")));
-            this.functionButtonControl5.IsDispalyBlack = false;
+            this.functionButtonControl5.IsDisplayBlack = false;
             this.functionButtonControl5.IsPictureBox = false;
             this.functionButtonControl5.IsWrap = true;
             this.functionButtonControl5.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl5.LeaveImage")));
@@ -106,7 +106,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl4.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_xtsjkbf;
             this.functionButtonControl4.DispText = "系统数据库备份";
             this.functionButtonControl4.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.EnterImage")));
-            this.functionButtonControl4.IsDispalyBlack = false;
+            this.functionButtonControl4.IsDisplayBlack = false;
             this.functionButtonControl4.IsPictureBox = false;
             this.functionButtonControl4.IsWrap = true;
             this.functionButtonControl4.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl4.LeaveImage")));
@@ -124,7 +124,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl2.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_xtxxsz;
             this.functionButtonControl2.DispText = "系统信息设置";
             this.functionButtonControl2.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.EnterImage")));
-            this.functionButtonControl2.IsDispalyBlack = false;
+            this.functionButtonControl2.IsDisplayBlack = false;
             this.functionButtonControl2.IsPictureBox = false;
             this.functionButtonControl2.IsWrap = true;
             this.functionButtonControl2.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl2.LeaveImage")));
@@ -142,7 +142,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl1.DispImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.DispImage")));
             this.functionButtonControl1.DispText = "操作员信息管理";
             this.functionButtonControl1.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.EnterImage")));
-            this.functionButtonControl1.IsDispalyBlack = false;
+            this.functionButtonControl1.IsDisplayBlack = false;
             this.functionButtonControl1.IsPictureBox = false;
             this.functionButtonControl1.IsWrap = true;
             this.functionButtonControl1.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl1.LeaveImage")));
@@ -160,7 +160,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl8.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_xtsjkbf22;
             this.functionButtonControl8.DispText = "自动备份数据库设置";
             this.functionButtonControl8.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.EnterImage")));
-            this.functionButtonControl8.IsDispalyBlack = false;
+            this.functionButtonControl8.IsDisplayBlack = false;
             this.functionButtonControl8.IsPictureBox = false;
             this.functionButtonControl8.IsWrap = true;
             this.functionButtonControl8.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl8.LeaveImage")));
@@ -178,7 +178,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl9.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.pos;
             this.functionButtonControl9.DispText = "POS注销";
             this.functionButtonControl9.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.EnterImage")));
-            this.functionButtonControl9.IsDispalyBlack = false;
+            this.functionButtonControl9.IsDisplayBlack = false;
             this.functionButtonControl9.IsPictureBox = true;
             this.functionButtonControl9.IsWrap = false;
             this.functionButtonControl9.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl9.LeaveImage")));
@@ -197,7 +197,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl3.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_bmxxgl1;
             this.functionButtonControl3.DispText = "部门信息管理";
             this.functionButtonControl3.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.EnterImage")));
-            this.functionButtonControl3.IsDispalyBlack = false;
+            this.functionButtonControl3.IsDisplayBlack = false;
             this.functionButtonControl3.IsPictureBox = false;
             this.functionButtonControl3.IsWrap = false;
             this.functionButtonControl3.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl3.LeaveImage")));
@@ -214,7 +214,7 @@ namespace Com.Drasavio.Face.Main.Control
             this.functionButtonControl10.DispImage = global::Com.Drasavio.Face.Main.Properties.Resources.ico_ygxxgl;
             this.functionButtonControl10.DispText = "员工信息管理";
             this.functionButtonControl10.EnterImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.EnterImage")));
-            this.functionButtonControl10.IsDispalyBlack = false;
+            this.functionButtonControl10.IsDisplayBlack = false;
             this.functionButtonControl10.IsPictureBox = false;
             this.functionButtonControl10.IsWrap = false;
             this.functionButtonControl10.LeaveImage = ((System.Drawing.Image)(resources.GetObject("functionButtonControl10.LeaveImage")));

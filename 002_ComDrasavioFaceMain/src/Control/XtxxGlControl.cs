@@ -46,10 +46,10 @@ namespace Com.Drasavio.Face.Main.Control
 
         private void functionButtonControl1_Click(object sender, EventArgs e)
         {
-            UsersShowForm ufor = new UsersShowForm();
+            UsersShowForm frm = new UsersShowForm();
             // ShowDialog blocks this page until the dialog closes; the other dialog buttons behave
             // the same way.
-            ufor.ShowDialog();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl8_Click(object sender, EventArgs e)
@@ -74,20 +74,20 @@ namespace Com.Drasavio.Face.Main.Control
 
         private void functionButtonControl10_Click(object sender, EventArgs e)
         {
-            EmployeeShowForm empsfor = new EmployeeShowForm();
-            empsfor.ShowDialog();
+            EmployeeShowForm frm = new EmployeeShowForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl3_Click(object sender, EventArgs e)
         {
-            DepartmentShowForm fdfor = new DepartmentShowForm();
-            fdfor.ShowDialog();
+            DepartmentShowForm frm = new DepartmentShowForm();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl2_Click(object sender, EventArgs e)
         {
-            SystemSetForm1 ssfor = new SystemSetForm1();
-            ssfor.ShowDialog();
+            SystemSetForm1 frm = new SystemSetForm1();
+            frm.ShowDialog();
         }
 
         private void functionButtonControl7_Click(object sender, EventArgs e)
