@@ -91,8 +91,8 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
                 case LineDirection.Oblique:
                     // Gradient is an angle in radians turning clockwise from straight up. With
                     // length 50 from (0, 0), gradient 0 ends at (0, -50) and π/2 ends at (50, 0).
-                    endPosF = new PointF(Convert.ToSingle(startPosF.X + Math.Sin(Convert.ToDouble(gradient)) * length),
-                        Convert.ToSingle(startPosF.Y - Math.Cos(Convert.ToDouble(gradient)) * length));
+                    endPosF = new PointF(Convert.ToSingle(startPosF.X + Math.Sin(gradient) * length),
+                        Convert.ToSingle(startPosF.Y - Math.Cos(gradient) * length));
                     break;
             }
             // SetGraphics must have been called before Draw, because graphics starts unset.
@@ -124,8 +124,8 @@ namespace Com.Drasavio.DrawAndPrint.DrawControl
                 case LineDirection.Bottom:
                     return new PointF(startPosF.X, startPosF.Y + length);
                 case LineDirection.Oblique:
-                    return new PointF(Convert.ToSingle(startPosF.X + Math.Sin(Convert.ToDouble(gradient)) * length),
-                        Convert.ToSingle(startPosF.Y - Math.Cos(Convert.ToDouble(gradient)) * length));
+                    return new PointF(Convert.ToSingle(startPosF.X + Math.Sin(gradient) * length),
+                        Convert.ToSingle(startPosF.Y - Math.Cos(gradient) * length));
                 default:
                     // An unlisted direction reports a zero-length line ending at the start.
                     return startPosF;
