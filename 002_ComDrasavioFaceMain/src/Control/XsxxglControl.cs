@@ -61,8 +61,8 @@ namespace Com.Drasavio.Face.Main.Control
             //前台营业日结
             try
             {
-                StockpileService sservice = new StockpileService();
-                sservice.CateringDay_end();
+                StockpileService service = new StockpileService();
+                service.CateringDay_end();
                 // Reached only when CateringDay_end returns without throwing.
                 MessageBox.Show("日结成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
