@@ -9,9 +9,13 @@ if ! dpkg -s $pkgs >/dev/null 2>&1; then
   apt-get update
   apt-get install -y --no-install-recommends $pkgs
 fi
-pgrep -x cupsd >/dev/null || cupsd
-for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
-if ! lpstat -p PDF >/dev/null 2>&1; then
-  lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
-fi
-lpadmin -d PDF
+# lpstat -r exits 0 either way: wait for its "is running", and retry while the scheduler settles.
+for i in $(seq 1 60); do
+  pgrep -x cupsd >/dev/null || cupsd || true
+  if lpstat -r 2>/dev/null | grep -q "is running"; then
+    { lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E; } &&
+      lpadmin -d PDF && break
+  fi
+  sleep 0.5
+done
+lpstat -d | grep -q PDF
