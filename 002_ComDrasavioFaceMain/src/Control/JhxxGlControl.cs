@@ -77,9 +77,9 @@ namespace Com.Drasavio.Face.Main.Control
         //原料采购入库汇总报表
         void functionButtonControl5_Click(object sender, EventArgs e)
         {
-            // The flag picks the report: true here gives purchase receipts, and false at 123 gives
-            // returns from the same form class. The button is hidden, so this handler is reached
-            // from the hrLinkLabel4 link.
+            // The flag picks the report: true here gives purchase receipts, and false in
+            // functionButtonControl13_Click gives returns from the same form class. The button is
+            // hidden, so this handler is reached from the hrLinkLabel4 link.
             StockInOutCollectShowForm StockInOutCollectShowForm = new StockInOutCollectShowForm(true);
             StockInOutCollectShowForm.ShowDialog();
         }
@@ -120,8 +120,8 @@ namespace Com.Drasavio.Face.Main.Control
         //原料采购入库明细报表
         void functionButtonControl12_Click(object sender, EventArgs e)
         {
-            // True selects receipt detail and false at 129 selects return detail. hrLinkLabel3 and
-            // hrLinkLabel10 call these two handlers.
+            // True selects receipt detail and false in functionButtonControl14_Click selects return
+            // detail. hrLinkLabel3 and hrLinkLabel10 call these two handlers.
             StockInOutListShowForm StockInOutListShowForm = new StockInOutListShowForm(true);
             StockInOutListShowForm.ShowDialog();
         }
@@ -159,16 +159,16 @@ namespace Com.Drasavio.Face.Main.Control
         //成品采购入库汇总报表
         void functionButtonControl20_Click(object sender, EventArgs e)
         {
-            // Same flag rule for finished goods: true gives receipts and false at 168 gives
-            // returns. hrLinkLabel7 and hrLinkLabel15 call these.
+            // Same flag rule for finished goods: true gives receipts and false in
+            // functionButtonControl16_Click gives returns. hrLinkLabel7 and hrLinkLabel15 call these.
             VStockInOutCollectForm VStockInOutCollectForm = new VStockInOutCollectForm(true);
             VStockInOutCollectForm.ShowDialog();
         }
         //成品采购入库明细报表
         void functionButtonControl15_Click(object sender, EventArgs e)
         {
-            // True gives receipt detail and false at 173 gives return detail. hrLinkLabel6 calls
-            // this handler.
+            // True gives receipt detail and false in functionButtonControl17_Click gives return
+            // detail. hrLinkLabel6 calls this handler.
             VStockInOutListForm VStockInOutListForm = new VStockInOutListForm(true);
             VStockInOutListForm.ShowDialog();
         }
