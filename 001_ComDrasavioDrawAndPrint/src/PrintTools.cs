@@ -87,7 +87,7 @@ namespace Com.Drasavio.DrawAndPrint
         public static bool isPrintRowNo = false;
 
         private static int pageWith = 0;
-        private static int pageHeigh = 0;
+        private static int pageHeight = 0;
         private static int dgvRowCount = 0;
         private static int dgvColumnCount = 0;
         private static int dgvColumnHeaderHeight = 0;
@@ -107,10 +107,10 @@ namespace Com.Drasavio.DrawAndPrint
                 pageMargin = pageSettings.Margins;
                 // The page is the whole paper: Mono's Bounds is already the area inside the margins.
                 pageWith = pageSettings.Landscape ? pageSettings.PaperSize.Height : pageSettings.PaperSize.Width;
-                pageHeigh = pageSettings.Landscape ? pageSettings.PaperSize.Width : pageSettings.PaperSize.Height;
+                pageHeight = pageSettings.Landscape ? pageSettings.PaperSize.Width : pageSettings.PaperSize.Height;
                 // Example: a page 850 wide with 100 margins on each side gives 650.
                 workAreaWith = pageWith - pageMargin.Left - pageMargin.Right;
-                workAreaHeight = pageHeigh - pageMargin.Top - pageMargin.Bottom;
+                workAreaHeight = pageHeight - pageMargin.Top - pageMargin.Bottom;
                 curRowIndex = 0;
                 curColumnIndex = 0;
             }
@@ -258,7 +258,7 @@ namespace Com.Drasavio.DrawAndPrint
             allPageNumber = 1;
             curPageNumber = 0;
             pageWith = 0;
-            pageHeigh = 0;
+            pageHeight = 0;
             // Clearing this makes the next InitPrintInfo measure the page again.
             pageMargin = null;
         }

@@ -20,7 +20,7 @@ namespace Com.Drasavio.DrawAndPrint.Interface
         [Browsable(false)]
         [Bindable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        private List<AbsView> chilrenV;
+        private List<AbsView> childrenV;
         /**
          * 绘制方法
          * */
@@ -32,7 +32,7 @@ namespace Com.Drasavio.DrawAndPrint.Interface
         {
             // Children added here receive the parent's surface and start point whenever
             // SetGraphics or SetStartPosF is called on the parent.
-            chilrenV.Add(childV);
+            childrenV.Add(childV);
         }
 
         /**
@@ -42,7 +42,7 @@ namespace Com.Drasavio.DrawAndPrint.Interface
         {
             // Created before anything else, so AddChildrenV and the setters' loops work from
             // construction onward.
-            chilrenV = new List<AbsView>();
+            childrenV = new List<AbsView>();
             startPosF = new PointF(0, 0);
             // referPosF starts equal to the start point, here (0, 0). Subclasses overwrite it in
             // Draw from their anchor name.
@@ -57,9 +57,9 @@ namespace Com.Drasavio.DrawAndPrint.Interface
         {
             this.graphics = graphics;
             // Recurses, so grandchildren get the same surface too.
-            for (int i = 0; i < chilrenV.Count; i++)
+            for (int i = 0; i < childrenV.Count; i++)
             {
-                chilrenV[i].SetGraphics(graphics);
+                childrenV[i].SetGraphics(graphics);
             }
         }
 
@@ -69,11 +69,11 @@ namespace Com.Drasavio.DrawAndPrint.Interface
         public void SetStartPosF(PointF startPosF)
         {
             this.startPosF = startPosF;
-            for (int i = 0; i < chilrenV.Count; i++)
+            for (int i = 0; i < childrenV.Count; i++)
             {
                 // Every child gets the parent's start point unchanged. A child that is
                 // repositioned later, as BarDC does in Draw, overrides it.
-                chilrenV[i].SetStartPosF(this.startPosF);
+                childrenV[i].SetStartPosF(this.startPosF);
             }
         }
         /**

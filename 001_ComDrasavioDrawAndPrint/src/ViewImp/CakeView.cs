@@ -172,7 +172,7 @@ namespace Com.Drasavio.DrawAndPrint.ViewImp
         private LabelV2DC rightTextArea;
         private LabelV2DC bottomTextArea;
         private LabelV2DC leftTextArea;
-        private Brush curBursh;
+        private Brush curBrush;
         private int curIntroIndex = 0;
         private decimal sumValue;
         private PointF tempStartPos;
